@@ -601,12 +601,6 @@ namespace CN.Zaldelix.Countdownview
 			}
 			
 			/// <summary>
-			/// This holds the callback delegate for the whole process so Java's native pointer to
-			/// it stays valid. It starts null and is filled on first request.
-			/// </summary>
-			static Delegate cb_setDivisionLineColor_Ljava_lang_Integer_;
-			
-			/// <summary>
 			/// This hands the cached delegate to the runtime when Java binds a managed override.
 			/// </summary>
 			static Delegate GetSetDivisionLineColor_Ljava_lang_Integer_Handler ()

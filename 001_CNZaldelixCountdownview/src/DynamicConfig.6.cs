@@ -5,10 +5,8 @@ using Android.Runtime;
 
 namespace CN.Zaldelix.Countdownview {
 	// Metadata.xml XPath class reference: path="/api/package[@name='cn.zaldelix.countdownview']/class[@name='DynamicConfig']"
-	[global::Android.Runtime.Register ("cn/zaldelix/countdownview/DynamicConfig", DoNotGenerateAcw=true)]
 	public partial class DynamicConfig : global::Java.Lang.Object {
 		// Metadata.xml XPath class reference: path="/api/package[@name='cn.zaldelix.countdownview']/class[@name='DynamicConfig.Builder']"
-		[global::Android.Runtime.Register ("cn/zaldelix/countdownview/DynamicConfig$Builder", DoNotGenerateAcw=true)]
 		public partial class Builder : global::Java.Lang.Object {
 
 			// Metadata.xml XPath method reference: path="/api/package[@name='cn.zaldelix.countdownview']/class[@name='DynamicConfig.Builder']/method[@name='setSuffixHourLeftMargin' and count(parameter)=1 and parameter[1][@type='float']]"
@@ -500,11 +498,6 @@ namespace CN.Zaldelix.Countdownview {
 #pragma warning restore 0169
 
 #pragma warning disable 0169
-			/// <summary>
-			/// Cached callback delegate for the int colour setter. It is static, so it is shared by
-			/// all Builder instances and created at most once.
-			/// </summary>
-			static Delegate? cb_setSuffixTextColor_I;
 			/// <summary>
 			/// This handler is used when Java calls setSuffixTextColor on a managed subclass. The
 			/// colour travels as a plain int with no conversion.

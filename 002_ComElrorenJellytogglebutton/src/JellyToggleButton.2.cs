@@ -65,12 +65,6 @@ namespace Com.Elroren.Jellytogglebutton {
 			}
 		}
 
-		/// <summary>
-		/// These IDs stay zero until first use. A race between threads only repeats the same
-		/// lookup.
-		/// </summary>
-		static IntPtr id_getLeftText;
-		static IntPtr id_setLeftText_Ljava_lang_String_;
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.elroren.jellytogglebutton']/class[@name='JellyToggleButton']/method[@name='getLeftTextColor' and count(parameter)=0]"
 		public virtual unsafe int LeftTextColor {
 			// The getter returns the raw int from Java unchanged.
@@ -102,8 +96,6 @@ namespace Com.Elroren.Jellytogglebutton {
 			}
 		}
 
-		static IntPtr id_getLeftTextColor;
-		static IntPtr id_setLeftTextColor_I;
 
 		/// <summary>
 		/// The delegate is created once and kept in a static field. Native code holds a pointer to
@@ -171,8 +163,6 @@ namespace Com.Elroren.Jellytogglebutton {
 			}
 		}
 
-		static IntPtr id_getLeftTextSize;
-		static IntPtr id_setLeftTextSize_I;
 
 		/// <summary>
 		/// The delegate is cached so it stays reachable for as long as native code may call it.
@@ -241,8 +231,6 @@ namespace Com.Elroren.Jellytogglebutton {
 			}
 		}
 
-		static IntPtr id_getLeftTextTypeface;
-		static IntPtr id_setLeftTextTypeface_Landroid_graphics_Typeface_;
 
 		static Delegate GetGetLeftTextTypefaceHandler ()
 		{
@@ -308,8 +296,6 @@ namespace Com.Elroren.Jellytogglebutton {
 			}
 		}
 
-		static IntPtr id_getLeftThumbColor;
-		static IntPtr id_setLeftThumbColor_I;
 
 		/// <summary>
 		/// The delegate stays cached so native code can keep calling it.
@@ -370,8 +356,6 @@ namespace Com.Elroren.Jellytogglebutton {
 			}
 		}
 
-		static IntPtr id_getMoveToSameStateCallListener;
-		static IntPtr id_setMoveToSameStateCallListener_Z;
 
 		static Delegate GetGetMoveToSameStateCallListenerHandler ()
 		{
@@ -438,8 +422,6 @@ namespace Com.Elroren.Jellytogglebutton {
 			}
 		}
 
-		static IntPtr id_getOnStateChangeListener;
-		static IntPtr id_setOnStateChangeListener_Lcom_elroren_jellytogglebutton_JellyToggleButton_OnStateChangeListener_;
 
 		static Delegate GetGetOnStateChangeListenerHandler ()
 		{
@@ -501,8 +483,6 @@ namespace Com.Elroren.Jellytogglebutton {
 			}
 		}
 
-		static IntPtr id_getRightBackgroundColor;
-		static IntPtr id_setRightBackgroundColor_I;
 
 		/// <summary>
 		/// The delegate is cached for the life of the process.
@@ -567,8 +547,6 @@ namespace Com.Elroren.Jellytogglebutton {
 			}
 		}
 
-		static IntPtr id_getRightText;
-		static IntPtr id_setRightText_Ljava_lang_String_;
 
 		static Delegate GetGetRightTextHandler ()
 		{
@@ -629,8 +607,6 @@ namespace Com.Elroren.Jellytogglebutton {
 			}
 		}
 
-		static IntPtr id_getRightTextColor;
-		static IntPtr id_setRightTextColor_I;
 
 		/// <summary>
 		/// The delegate is cached for reuse and kept reachable.

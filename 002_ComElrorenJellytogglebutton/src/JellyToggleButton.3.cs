@@ -8,49 +8,6 @@ using Android.Graphics;
 namespace Com.Elroren.Jellytogglebutton {
 	public partial class JellyToggleButton : global::Android.Widget.CompoundButton {
 
-		/// <summary>
-		/// Exposes the Java getRightTextColor and setRightTextColor pair as one property. It is
-		/// virtual, so a managed subclass can override it and Java calls reach that override
-		/// through the callback handlers below.
-		/// </summary>
-		public virtual unsafe int RightTextColor {
-			// Metadata.xml XPath method reference: path="/api/package[@name='com.elroren.jellytogglebutton']/class[@name='JellyToggleButton']/method[@name='getRightTextColor' and count(parameter)=0]"
-			[Register ("getRightTextColor", "()I", "GetGetRightTextColorHandler")]
-			get {
-				// The method ID is looked up once and kept in a static field. Every later call on
-				// the exact type reuses it, which avoids a JNI lookup on each access.
-				if (id_getRightTextColor == IntPtr.Zero)
-					id_getRightTextColor = JNIEnv.GetMethodID (class_ref, "getRightTextColor", "()I");
-				// When the runtime type is this class, a normal virtual call is made. For a
-				// managed subclass, the call is nonvirtual against ThresholdClass so the Java
-				// implementation runs. A virtual call there would dispatch back into the managed
-				// override and recurse without end.
-				return GetType () == ThresholdType ?
-					JNIEnv.CallIntMethod  (Handle, id_getRightTextColor) :
-					JNIEnv.CallNonvirtualIntMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getRightTextColor", "()I"));
-			}
-			
-			// Metadata.xml XPath method reference: path="/api/package[@name='com.elroren.jellytogglebutton']/class[@name='JellyToggleButton']/method[@name='setRightTextColor' and count(parameter)=1 and parameter[1][@type='int']]"
-			[Register ("setRightTextColor", "(I)V", "GetSetRightTextColor_IHandler")]
-			set {
-				// The setter keeps its own method ID, separate from the getter's, because the JNI
-				// signature differs ("(I)V" against "()I").
-				if (id_setRightTextColor_I == IntPtr.Zero)
-					id_setRightTextColor_I = JNIEnv.GetMethodID (class_ref, "setRightTextColor", "(I)V");
-				// The single argument lives on the stack for the duration of the JNI call only.
-				// The array length must match the one parameter in the signature.
-				JValue* __args = stackalloc JValue [1];
-				__args [0] = new JValue (value);
-				// This uses the same dispatch rule as the getter. Only the exact type may call
-				// virtually, and subclasses must bind to the Java base method to avoid re-entering
-				// their own override.
-				if (GetType () == ThresholdType)
-					JNIEnv.CallVoidMethod  (Handle, id_setRightTextColor_I, __args);
-				else
-					JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setRightTextColor", "(I)V"), __args);
-			}
-		}
-
 #pragma warning disable 0169
 		/// <summary>
 		/// Java reaches this connector by the name given in the Register attribute on the getter,

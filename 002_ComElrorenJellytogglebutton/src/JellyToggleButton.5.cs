@@ -3,12 +3,6 @@ using Android.Runtime;
 
 namespace Com.Elroren.Jellytogglebutton {
 	public partial class JellyToggleButton : global::Android.Widget.CompoundButton {
-		/// <summary>
-		/// The delegate is cached in a static field for the life of the process. It must stay
-		/// reachable for as long as Java may call through it, or the collector could free it while
-		/// native code still holds a pointer to it.
-		/// </summary>
-		static Delegate cb_setLeftTextRes_I;
 #pragma warning disable 0169
 		/// <summary>
 		/// Returns the delegate Java uses when it calls setLeftTextRes on an object that has a
@@ -34,12 +28,6 @@ namespace Com.Elroren.Jellytogglebutton {
 #pragma warning restore 0169
 
 		/// <summary>
-		/// The method id is cached after the first lookup and stays valid while the class is
-		/// loaded. Zero means it has not been looked up yet. Two threads racing here both store the
-		/// same id, so the race does no harm.
-		/// </summary>
-		static IntPtr id_setLeftTextRes_I;
-		/// <summary>
 		/// The JNI signature "(I)V" means one int argument and a void return. It must match the
 		/// Java method exactly, or the lookup fails when the method is first called.
 		/// </summary>
@@ -62,7 +50,6 @@ namespace Com.Elroren.Jellytogglebutton {
 				JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setLeftTextRes", "(I)V"), __args);
 		}
 
-		static Delegate cb_setLeftTextSizeRes_I;
 #pragma warning disable 0169
 		static Delegate GetSetLeftTextSizeRes_IHandler ()
 		{
@@ -77,10 +64,6 @@ namespace Com.Elroren.Jellytogglebutton {
 		}
 #pragma warning restore 0169
 
-		/// <summary>
-		/// The id for the left text size setter is cached once per process.
-		/// </summary>
-		static IntPtr id_setLeftTextSizeRes_I;
 		[global::Android.Runtime.Register ("setLeftTextSizeRes", "(I)V", "GetSetLeftTextSizeRes_IHandler")]
 		public virtual unsafe void SetLeftTextSizeRes (int p0)
 		{
@@ -94,11 +77,6 @@ namespace Com.Elroren.Jellytogglebutton {
 				JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setLeftTextSizeRes", "(I)V"), __args);
 		}
 
-		/// <summary>
-		/// Left typeface by string. The string is converted on entry from Java and a local
-		/// reference is released on calls out to Java.
-		/// </summary>
-		static Delegate cb_setLeftTextTypeface_Ljava_lang_String_;
 #pragma warning disable 0169
 		static Delegate GetSetLeftTextTypeface_Ljava_lang_String_Handler ()
 		{
@@ -119,7 +97,6 @@ namespace Com.Elroren.Jellytogglebutton {
 		}
 #pragma warning restore 0169
 
-		static IntPtr id_setLeftTextTypeface_Ljava_lang_String_;
 		/// <summary>
 		/// "(Ljava/lang/String;)V" is one String argument and a void return. The handler name must
 		/// match the getter method above word for word.
@@ -149,7 +126,6 @@ namespace Com.Elroren.Jellytogglebutton {
 			}
 		}
 
-		static Delegate cb_setLeftThumbColor_Ljava_lang_String_;
 #pragma warning disable 0169
 		static Delegate GetSetLeftThumbColor_Ljava_lang_String_Handler ()
 		{
@@ -166,7 +142,6 @@ namespace Com.Elroren.Jellytogglebutton {
 		}
 #pragma warning restore 0169
 
-		static IntPtr id_setLeftThumbColor_Ljava_lang_String_;
 		[global::Android.Runtime.Register ("setLeftThumbColor", "(Ljava/lang/String;)V", "GetSetLeftThumbColor_Ljava_lang_String_Handler")]
 		public virtual unsafe void SetLeftThumbColor (string p0)
 		{
@@ -187,11 +162,6 @@ namespace Com.Elroren.Jellytogglebutton {
 			}
 		}
 
-		/// <summary>
-		/// Resource-id variant: the int is passed through unchanged and is resolved against the
-		/// app's resources on the Java side.
-		/// </summary>
-		static Delegate cb_setLeftThumbColorRes_I;
 #pragma warning disable 0169
 		static Delegate GetSetLeftThumbColorRes_IHandler ()
 		{
@@ -209,7 +179,6 @@ namespace Com.Elroren.Jellytogglebutton {
 		}
 #pragma warning restore 0169
 
-		static IntPtr id_setLeftThumbColorRes_I;
 		[global::Android.Runtime.Register ("setLeftThumbColorRes", "(I)V", "GetSetLeftThumbColorRes_IHandler")]
 		public virtual unsafe void SetLeftThumbColorRes (int p0)
 		{
@@ -223,12 +192,6 @@ namespace Com.Elroren.Jellytogglebutton {
 				JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setLeftThumbColorRes", "(I)V"), __args);
 		}
 
-		/// <summary>
-		/// Right background colour by string. This follows the same pattern as the left-side
-		/// setters: a cached delegate, a cached id, and a local string reference released in
-		/// finally.
-		/// </summary>
-		static Delegate cb_setRightBackgroundColor_Ljava_lang_String_;
 #pragma warning disable 0169
 		static Delegate GetSetRightBackgroundColor_Ljava_lang_String_Handler ()
 		{
@@ -245,7 +208,6 @@ namespace Com.Elroren.Jellytogglebutton {
 		}
 #pragma warning restore 0169
 
-		static IntPtr id_setRightBackgroundColor_Ljava_lang_String_;
 		[global::Android.Runtime.Register ("setRightBackgroundColor", "(Ljava/lang/String;)V", "GetSetRightBackgroundColor_Ljava_lang_String_Handler")]
 		public virtual unsafe void SetRightBackgroundColor (string p0)
 		{
@@ -264,11 +226,6 @@ namespace Com.Elroren.Jellytogglebutton {
 			}
 		}
 
-		/// <summary>
-		/// Right background colour by resource id. Only an int crosses the boundary, so there is no
-		/// local reference to release.
-		/// </summary>
-		static Delegate cb_setRightBackgroundColorRes_I;
 #pragma warning disable 0169
 		static Delegate GetSetRightBackgroundColorRes_IHandler ()
 		{
@@ -284,7 +241,6 @@ namespace Com.Elroren.Jellytogglebutton {
 		}
 #pragma warning restore 0169
 
-		static IntPtr id_setRightBackgroundColorRes_I;
 		[global::Android.Runtime.Register ("setRightBackgroundColorRes", "(I)V", "GetSetRightBackgroundColorRes_IHandler")]
 		public virtual unsafe void SetRightBackgroundColorRes (int p0)
 		{
@@ -298,7 +254,6 @@ namespace Com.Elroren.Jellytogglebutton {
 				JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setRightBackgroundColorRes", "(I)V"), __args);
 		}
 
-		static Delegate cb_setRightTextColor_Ljava_lang_String_;
 #pragma warning disable 0169
 		static Delegate GetSetRightTextColor_Ljava_lang_String_Handler ()
 		{
@@ -315,7 +270,6 @@ namespace Com.Elroren.Jellytogglebutton {
 		}
 #pragma warning restore 0169
 
-		static IntPtr id_setRightTextColor_Ljava_lang_String_;
 		[global::Android.Runtime.Register ("setRightTextColor", "(Ljava/lang/String;)V", "GetSetRightTextColor_Ljava_lang_String_Handler")]
 		public virtual unsafe void SetRightTextColor (string p0)
 		{
@@ -334,7 +288,6 @@ namespace Com.Elroren.Jellytogglebutton {
 			}
 		}
 
-		static Delegate cb_setRightTextColorRes_I;
 #pragma warning disable 0169
 		static Delegate GetSetRightTextColorRes_IHandler ()
 		{
@@ -350,7 +303,6 @@ namespace Com.Elroren.Jellytogglebutton {
 		}
 #pragma warning restore 0169
 
-		static IntPtr id_setRightTextColorRes_I;
 		[global::Android.Runtime.Register ("setRightTextColorRes", "(I)V", "GetSetRightTextColorRes_IHandler")]
 		public virtual unsafe void SetRightTextColorRes (int p0)
 		{
@@ -364,11 +316,6 @@ namespace Com.Elroren.Jellytogglebutton {
 				JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setRightTextColorRes", "(I)V"), __args);
 		}
 
-		/// <summary>
-		/// Right label by resource id. The id is sent as a raw int, and a value of zero or an
-		/// unknown id is handled by the Java control.
-		/// </summary>
-		static Delegate cb_setRightTextRes_I;
 #pragma warning disable 0169
 		static Delegate GetSetRightTextRes_IHandler ()
 		{
@@ -384,7 +331,6 @@ namespace Com.Elroren.Jellytogglebutton {
 		}
 #pragma warning restore 0169
 
-		static IntPtr id_setRightTextRes_I;
 		[global::Android.Runtime.Register ("setRightTextRes", "(I)V", "GetSetRightTextRes_IHandler")]
 		public virtual unsafe void SetRightTextRes (int p0)
 		{
@@ -398,11 +344,6 @@ namespace Com.Elroren.Jellytogglebutton {
 				JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setRightTextRes", "(I)V"), __args);
 		}
 
-		/// <summary>
-		/// Right text size by dimension resource id. The size is never read or converted on the
-		/// managed side.
-		/// </summary>
-		static Delegate cb_setRightTextSizeRes_I;
 #pragma warning disable 0169
 		static Delegate GetSetRightTextSizeRes_IHandler ()
 		{
@@ -418,7 +359,6 @@ namespace Com.Elroren.Jellytogglebutton {
 		}
 #pragma warning restore 0169
 
-		static IntPtr id_setRightTextSizeRes_I;
 		[global::Android.Runtime.Register ("setRightTextSizeRes", "(I)V", "GetSetRightTextSizeRes_IHandler")]
 		public virtual unsafe void SetRightTextSizeRes (int p0)
 		{
@@ -432,11 +372,6 @@ namespace Com.Elroren.Jellytogglebutton {
 				JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setRightTextSizeRes", "(I)V"), __args);
 		}
 
-		/// <summary>
-		/// Right typeface by string. The name is passed as given, and an empty string goes through
-		/// unchanged.
-		/// </summary>
-		static Delegate cb_setRightTextTypeface_Ljava_lang_String_;
 #pragma warning disable 0169
 		static Delegate GetSetRightTextTypeface_Ljava_lang_String_Handler ()
 		{
@@ -453,7 +388,6 @@ namespace Com.Elroren.Jellytogglebutton {
 		}
 #pragma warning restore 0169
 
-		static IntPtr id_setRightTextTypeface_Ljava_lang_String_;
 		[global::Android.Runtime.Register ("setRightTextTypeface", "(Ljava/lang/String;)V", "GetSetRightTextTypeface_Ljava_lang_String_Handler")]
 		public virtual unsafe void SetRightTextTypeface (string p0)
 		{
@@ -472,7 +406,6 @@ namespace Com.Elroren.Jellytogglebutton {
 			}
 		}
 
-		static Delegate cb_setRightThumbColor_Ljava_lang_String_;
 #pragma warning disable 0169
 		static Delegate GetSetRightThumbColor_Ljava_lang_String_Handler ()
 		{
@@ -489,7 +422,6 @@ namespace Com.Elroren.Jellytogglebutton {
 		}
 #pragma warning restore 0169
 
-		static IntPtr id_setRightThumbColor_Ljava_lang_String_;
 		[global::Android.Runtime.Register ("setRightThumbColor", "(Ljava/lang/String;)V", "GetSetRightThumbColor_Ljava_lang_String_Handler")]
 		public virtual unsafe void SetRightThumbColor (string p0)
 		{
@@ -508,7 +440,6 @@ namespace Com.Elroren.Jellytogglebutton {
 			}
 		}
 
-		static Delegate cb_setRightThumbColorRes_I;
 #pragma warning disable 0169
 		static Delegate GetSetRightThumbColorRes_IHandler ()
 		{
@@ -524,7 +455,6 @@ namespace Com.Elroren.Jellytogglebutton {
 		}
 #pragma warning restore 0169
 
-		static IntPtr id_setRightThumbColorRes_I;
 		[global::Android.Runtime.Register ("setRightThumbColorRes", "(I)V", "GetSetRightThumbColorRes_IHandler")]
 		public virtual unsafe void SetRightThumbColorRes (int p0)
 		{
@@ -538,11 +468,6 @@ namespace Com.Elroren.Jellytogglebutton {
 				JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setRightThumbColorRes", "(I)V"), __args);
 		}
 
-		/// <summary>
-		/// The callback takes two string handles, one for each side's label. Both are converted
-		/// before the managed override is invoked.
-		/// </summary>
-		static Delegate cb_setText_Ljava_lang_String_Ljava_lang_String_;
 #pragma warning disable 0169
 		static Delegate GetSetText_Ljava_lang_String_Ljava_lang_String_Handler ()
 		{
@@ -562,7 +487,6 @@ namespace Com.Elroren.Jellytogglebutton {
 		}
 #pragma warning restore 0169
 
-		static IntPtr id_setText_Ljava_lang_String_Ljava_lang_String_;
 		[global::Android.Runtime.Register ("setText", "(Ljava/lang/String;Ljava/lang/String;)V", "GetSetText_Ljava_lang_String_Ljava_lang_String_Handler")]
 		public virtual unsafe void SetText (string p0, string p1)
 		{
@@ -590,11 +514,6 @@ namespace Com.Elroren.Jellytogglebutton {
 			}
 		}
 
-		/// <summary>
-		/// Sets one text colour string. The Java method name has no side prefix, and whether it
-		/// applies to both labels is decided on the Java side.
-		/// </summary>
-		static Delegate cb_setTextColor_Ljava_lang_String_;
 #pragma warning disable 0169
 		static Delegate GetSetTextColor_Ljava_lang_String_Handler ()
 		{
@@ -611,7 +530,6 @@ namespace Com.Elroren.Jellytogglebutton {
 		}
 #pragma warning restore 0169
 
-		static IntPtr id_setTextColor_Ljava_lang_String_;
 		[global::Android.Runtime.Register ("setTextColor", "(Ljava/lang/String;)V", "GetSetTextColor_Ljava_lang_String_Handler")]
 		public virtual unsafe void SetTextColor (string p0)
 		{
@@ -630,11 +548,6 @@ namespace Com.Elroren.Jellytogglebutton {
 			}
 		}
 
-		/// <summary>
-		/// Resource-id colour for the text with no side prefix. The delegate is cached in the same
-		/// way as the others.
-		/// </summary>
-		static Delegate cb_setTextColorRes_I;
 #pragma warning disable 0169
 		static Delegate GetSetTextColorRes_IHandler ()
 		{

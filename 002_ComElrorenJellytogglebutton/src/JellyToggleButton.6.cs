@@ -15,11 +15,6 @@ namespace Com.Elroren.Jellytogglebutton
 		}
 
 		/// <summary>
-		/// Method ID cached per instance on first use. IntPtr.Zero means not yet resolved. The name
-		/// and the "(I)V" signature must match the Java method exactly, or GetMethodID fails.
-		/// </summary>
-		IntPtr id_setTextColorRes_I;
-		/// <summary>
 		/// The JNI name, signature and handler name here tie this member to Java. All three must
 		/// stay in step with the Java class and the handler method below.
 		/// </summary>
@@ -43,11 +38,6 @@ namespace Com.Elroren.Jellytogglebutton
 				JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setTextColorRes", "(I)V"), __args);
 		}
 
-		/// <summary>
-		/// Cached once per type so that the delegate handed to JNI stays alive and is not rebuilt
-		/// for each registration.
-		/// </summary>
-		static Delegate cb_setTextMarginBottomRes_I;
 #pragma warning disable 0169
 		static Delegate GetSetTextMarginBottomRes_IHandler ()
 		{
@@ -65,7 +55,6 @@ namespace Com.Elroren.Jellytogglebutton
 		}
 #pragma warning restore 0169
 
-		IntPtr id_setTextMarginBottomRes_I;
 		[Register ("setTextMarginBottomRes", "(I)V", "GetSetTextMarginBottomRes_IHandler")]
 		public virtual unsafe void SetTextMarginBottomRes (int p0)
 		{
@@ -83,7 +72,6 @@ namespace Com.Elroren.Jellytogglebutton
 				JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setTextMarginBottomRes", "(I)V"), __args);
 		}
 
-		static Delegate cb_setTextMarginCenterRes_I;
 #pragma warning disable 0169
 		static Delegate GetSetTextMarginCenterRes_IHandler ()
 		{
@@ -99,7 +87,6 @@ namespace Com.Elroren.Jellytogglebutton
 		}
 #pragma warning restore 0169
 
-		IntPtr id_setTextMarginCenterRes_I;
 		[Register ("setTextMarginCenterRes", "(I)V", "GetSetTextMarginCenterRes_IHandler")]
 		public virtual unsafe void SetTextMarginCenterRes (int p0)
 		{
@@ -114,7 +101,6 @@ namespace Com.Elroren.Jellytogglebutton
 				JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setTextMarginCenterRes", "(I)V"), __args);
 		}
 
-		static Delegate cb_setTextMarginLeftRes_I;
 #pragma warning disable 0169
 		static Delegate GetSetTextMarginLeftRes_IHandler ()
 		{
@@ -130,7 +116,6 @@ namespace Com.Elroren.Jellytogglebutton
 		}
 #pragma warning restore 0169
 
-		IntPtr id_setTextMarginLeftRes_I;
 		[Register ("setTextMarginLeftRes", "(I)V", "GetSetTextMarginLeftRes_IHandler")]
 		public virtual unsafe void SetTextMarginLeftRes (int p0)
 		{
@@ -145,7 +130,6 @@ namespace Com.Elroren.Jellytogglebutton
 				JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setTextMarginLeftRes", "(I)V"), __args);
 		}
 
-		static Delegate cb_setTextMarginRightRes_I;
 #pragma warning disable 0169
 		static Delegate GetSetTextMarginRightRes_IHandler ()
 		{
@@ -161,7 +145,6 @@ namespace Com.Elroren.Jellytogglebutton
 		}
 #pragma warning restore 0169
 
-		IntPtr id_setTextMarginRightRes_I;
 		[Register ("setTextMarginRightRes", "(I)V", "GetSetTextMarginRightRes_IHandler")]
 		public virtual unsafe void SetTextMarginRightRes (int p0)
 		{
@@ -176,7 +159,6 @@ namespace Com.Elroren.Jellytogglebutton
 				JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setTextMarginRightRes", "(I)V"), __args);
 		}
 
-		static Delegate cb_setTextMarginTopRes_I;
 #pragma warning disable 0169
 		static Delegate GetSetTextMarginTopRes_IHandler ()
 		{
@@ -192,7 +174,6 @@ namespace Com.Elroren.Jellytogglebutton
 		}
 #pragma warning restore 0169
 
-		IntPtr id_setTextMarginTopRes_I;
 		[Register ("setTextMarginTopRes", "(I)V", "GetSetTextMarginTopRes_IHandler")]
 		public virtual unsafe void SetTextMarginTopRes (int p0)
 		{
@@ -207,7 +188,6 @@ namespace Com.Elroren.Jellytogglebutton
 				JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setTextMarginTopRes", "(I)V"), __args);
 		}
 
-		static Delegate cb_setTextRes_II;
 #pragma warning disable 0169
 		static Delegate GetSetTextRes_IIHandler ()
 		{
@@ -226,7 +206,6 @@ namespace Com.Elroren.Jellytogglebutton
 		}
 #pragma warning restore 0169
 
-		IntPtr id_setTextRes_II;
 		/// <summary>
 		/// "(II)V" takes two ints in this order. __args[0] and __args[1] must follow it.
 		/// </summary>
@@ -246,7 +225,6 @@ namespace Com.Elroren.Jellytogglebutton
 				JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setTextRes", "(II)V"), __args);
 		}
 
-		static Delegate cb_setTextSize_I;
 #pragma warning disable 0169
 		static Delegate GetSetTextSize_IHandler ()
 		{
@@ -262,7 +240,6 @@ namespace Com.Elroren.Jellytogglebutton
 		}
 #pragma warning restore 0169
 
-		IntPtr id_setTextSize_I;
 		/// <summary>
 		/// setTextSize takes an int in the Java signature. SetTextSizeRes below is a separate Java
 		/// method with its own ID.
@@ -281,7 +258,6 @@ namespace Com.Elroren.Jellytogglebutton
 				JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setTextSize", "(I)V"), __args);
 		}
 
-		static Delegate cb_setTextSizeRes_I;
 #pragma warning disable 0169
 		static Delegate GetSetTextSizeRes_IHandler ()
 		{
@@ -297,7 +273,6 @@ namespace Com.Elroren.Jellytogglebutton
 		}
 #pragma warning restore 0169
 
-		IntPtr id_setTextSizeRes_I;
 		[Register ("setTextSizeRes", "(I)V", "GetSetTextSizeRes_IHandler")]
 		public virtual unsafe void SetTextSizeRes (int p0)
 		{
@@ -312,7 +287,6 @@ namespace Com.Elroren.Jellytogglebutton
 				JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setTextSizeRes", "(I)V"), __args);
 		}
 
-		static Delegate cb_setTextTypeface_Landroid_graphics_Typeface_;
 #pragma warning disable 0169
 		static Delegate GetSetTextTypeface_Landroid_graphics_Typeface_Handler ()
 		{
@@ -331,7 +305,6 @@ namespace Com.Elroren.Jellytogglebutton
 		}
 #pragma warning restore 0169
 
-		IntPtr id_setTextTypeface_Landroid_graphics_Typeface_;
 		/// <summary>
 		/// Overload chosen on the Java side by the Typeface signature. The String overload below
 		/// shares the name setTextTypeface and differs only in signature.
@@ -355,7 +328,6 @@ namespace Com.Elroren.Jellytogglebutton
 			GC.KeepAlive (p0);
 		}
 
-		static Delegate cb_setTextTypeface_Ljava_lang_String_;
 #pragma warning disable 0169
 		static Delegate GetSetTextTypeface_Ljava_lang_String_Handler ()
 		{
@@ -374,7 +346,6 @@ namespace Com.Elroren.Jellytogglebutton
 		}
 #pragma warning restore 0169
 
-		IntPtr id_setTextTypeface_Ljava_lang_String_;
 		/// <summary>
 		/// The String overload of setTextTypeface. Its cached ID and handler are kept apart from
 		/// the Typeface overload because the signatures differ.
@@ -402,7 +373,6 @@ namespace Com.Elroren.Jellytogglebutton
 			}
 		}
 
-		static Delegate cb_setThumbColor_I;
 #pragma warning disable 0169
 		static Delegate GetSetThumbColor_IHandler ()
 		{
@@ -418,7 +388,6 @@ namespace Com.Elroren.Jellytogglebutton
 		}
 #pragma warning restore 0169
 
-		IntPtr id_setThumbColor_I;
 		/// <summary>
 		/// Int overload of setThumbColor. The String overload below has its own method ID and
 		/// handler.
@@ -437,7 +406,6 @@ namespace Com.Elroren.Jellytogglebutton
 				JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setThumbColor", "(I)V"), __args);
 		}
 
-		static Delegate cb_setThumbColor_Ljava_lang_String_;
 #pragma warning disable 0169
 		static Delegate GetSetThumbColor_Ljava_lang_String_Handler ()
 		{
@@ -454,7 +422,6 @@ namespace Com.Elroren.Jellytogglebutton
 		}
 #pragma warning restore 0169
 
-		IntPtr id_setThumbColor_Ljava_lang_String_;
 		/// <summary>
 		/// String overload of setThumbColor, resolved with the "(Ljava/lang/String;)V" signature.
 		/// </summary>
@@ -479,7 +446,6 @@ namespace Com.Elroren.Jellytogglebutton
 			}
 		}
 
-		static Delegate cb_setThumbColorRes_I;
 #pragma warning disable 0169
 		static Delegate GetSetThumbColorRes_IHandler ()
 		{
@@ -495,7 +461,6 @@ namespace Com.Elroren.Jellytogglebutton
 		}
 #pragma warning restore 0169
 
-		IntPtr id_setThumbColorRes_I;
 		[Register ("setThumbColorRes", "(I)V", "GetSetThumbColorRes_IHandler")]
 		public virtual unsafe void SetThumbColorRes (int p0)
 		{
@@ -510,7 +475,6 @@ namespace Com.Elroren.Jellytogglebutton
 				JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setThumbColorRes", "(I)V"), __args);
 		}
 
-		static Delegate cb_setThumbRadiusRes_I;
 #pragma warning disable 0169
 		static Delegate GetSetThumbRadiusRes_IHandler ()
 		{
@@ -526,7 +490,6 @@ namespace Com.Elroren.Jellytogglebutton
 		}
 #pragma warning restore 0169
 
-		IntPtr id_setThumbRadiusRes_I;
 		[Register ("setThumbRadiusRes", "(I)V", "GetSetThumbRadiusRes_IHandler")]
 		public virtual unsafe void SetThumbRadiusRes (int p0)
 		{
@@ -541,7 +504,6 @@ namespace Com.Elroren.Jellytogglebutton
 				JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setThumbRadiusRes", "(I)V"), __args);
 		}
 
-		static Delegate cb_setTouchMoveRatioValueRes_I;
 #pragma warning disable 0169
 		static Delegate GetSetTouchMoveRatioValueRes_IHandler ()
 		{
@@ -557,7 +519,6 @@ namespace Com.Elroren.Jellytogglebutton
 		}
 #pragma warning restore 0169
 
-		IntPtr id_setTouchMoveRatioValueRes_I;
 		/// <summary>
 		/// Binds setTouchMoveRatioValueRes. The int is passed to Java unchanged, with no checks on
 		/// this side.
@@ -576,7 +537,6 @@ namespace Com.Elroren.Jellytogglebutton
 				JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setTouchMoveRatioValueRes", "(I)V"), __args);
 		}
 
-		static Delegate cb_toggle_Z;
 #pragma warning disable 0169
 		static Delegate GetToggle_ZHandler ()
 		{
@@ -596,7 +556,6 @@ namespace Com.Elroren.Jellytogglebutton
 		}
 #pragma warning restore 0169
 
-		IntPtr id_toggle_Z;
 		/// <summary>
 		/// "(Z)V" takes a Java boolean. The JValue built from the bool carries it as a JNI boolean.
 		/// </summary>
@@ -614,7 +573,6 @@ namespace Com.Elroren.Jellytogglebutton
 				JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "toggle", "(Z)V"), __args);
 		}
 
-		static Delegate cb_toggleImmediately;
 #pragma warning disable 0169
 		static Delegate GetToggleImmediatelyHandler ()
 		{
@@ -634,7 +592,6 @@ namespace Com.Elroren.Jellytogglebutton
 		}
 #pragma warning restore 0169
 
-		IntPtr id_toggleImmediately;
 		/// <summary>
 		/// No arguments are passed, so this overload builds no argument array and needs no unsafe
 		/// context.
@@ -651,7 +608,6 @@ namespace Com.Elroren.Jellytogglebutton
 				JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "toggleImmediately", "()V"));
 		}
 
-		static Delegate cb_toggleImmediately_Z;
 #pragma warning disable 0169
 		static Delegate GetToggleImmediately_ZHandler ()
 		{
@@ -667,7 +623,6 @@ namespace Com.Elroren.Jellytogglebutton
 		}
 #pragma warning restore 0169
 
-		IntPtr id_toggleImmediately_Z;
 		/// <summary>
 		/// Separate from the argument-free toggleImmediately. Each signature needs its own cached
 		/// ID and handler.

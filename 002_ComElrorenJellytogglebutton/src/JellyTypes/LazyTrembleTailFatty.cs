@@ -5,7 +5,7 @@ using Com.Elroren.Jellytogglebutton.EaseTypes;
 namespace Com.Elroren.Jellytogglebutton.JellyTypes
 {
 	[global::Android.Runtime.Register ("com/elroren/jellytogglebutton/JellyTypes/LazyTrembleTailFatty", DoNotGenerateAcw=true)]
-	public class LazyTrembleTailFatty : global::Com.Elroren.Jellytogglebutton.JellyStyle {
+	public class LazyTrembleTailFatty : global::Com.Elroren.Jellytogglebutton.JellyTypes.JellyStyle {
 		internal new static IntPtr java_class_handle;
 
 		internal static IntPtr class_ref {

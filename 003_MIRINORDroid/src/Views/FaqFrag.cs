@@ -63,7 +63,7 @@ namespace MIRINOR.Droid.Views
 		public override View OnCreateView(LayoutInflater inflater, ViewGroup container, Bundle savedInstanceState)
 		{
 			base.OnCreateView(inflater, container, savedInstanceState);
-            MIRINOR.Common.DebugLog.Log(true, this, "OnCreateView", Common.DebugLogLevel.Normal,true);
+            MIRINOR.Common.DebugLog.Log(true, this, "OnCreateView", DebugLogLevel.Normal,true);
 
             View view = inflater.Inflate(Resource.Layout.FragFaq, null);
 
@@ -87,14 +87,14 @@ namespace MIRINOR.Droid.Views
 
             backtxt.Click += Backtxt_Click;
 
-            MIRINOR.Common.DebugLog.Log(false, this, "OnCreateView", Common.DebugLogLevel.Normal, true);
+            MIRINOR.Common.DebugLog.Log(false, this, "OnCreateView", DebugLogLevel.Normal, true);
 
             return view;
         }
 
         private void Backtxt_Click(object sender, EventArgs e)
         {
-            MIRINOR.Common.DebugLog.Log(true, this, "Backtxt_Click", Common.DebugLogLevel.Normal, true);
+            MIRINOR.Common.DebugLog.Log(true, this, "Backtxt_Click", DebugLogLevel.Normal, true);
 
             layoutdetail.Visibility = ViewStates.Gone;
             layoutlist.Visibility = ViewStates.Visible;
@@ -104,7 +104,7 @@ namespace MIRINOR.Droid.Views
             // flag on ZenraDorConfig.faqChild instead, so both places must be kept in step.
             PreferenceHelper.AddOrUpdateValue("faqchild", false);
 
-            MIRINOR.Common.DebugLog.Log(false, this, "Backtxt_Click", Common.DebugLogLevel.Normal, true);
+            MIRINOR.Common.DebugLog.Log(false, this, "Backtxt_Click", DebugLogLevel.Normal, true);
         }
 
 		private void SearchView_Click(object sender, EventArgs e)

@@ -1,0 +1,42 @@
+// Stand-in for Mono.Android's Android.Runtime.JValue: one JNI argument (a primitive or an object handle).
+using System;
+using System.Runtime.InteropServices;
+
+namespace Android.Runtime
+{
+    [StructLayout(LayoutKind.Explicit, Size = 8)]
+    public struct JValue
+    {
+        [FieldOffset(0)] internal bool z;
+        [FieldOffset(0)] internal sbyte b;
+        [FieldOffset(0)] internal char c;
+        [FieldOffset(0)] internal short s;
+        [FieldOffset(0)] internal int i;
+        [FieldOffset(0)] internal long j;
+        [FieldOffset(0)] internal float f;
+        [FieldOffset(0)] internal double d;
+        [FieldOffset(0)] internal IntPtr l;
+
+        public static JValue Zero => default(JValue);
+
+        public JValue(bool value) : this() { z = value; }
+
+        public JValue(sbyte value) : this() { b = value; }
+
+        public JValue(char value) : this() { c = value; }
+
+        public JValue(short value) : this() { s = value; }
+
+        public JValue(int value) : this() { i = value; }
+
+        public JValue(long value) : this() { j = value; }
+
+        public JValue(float value) : this() { f = value; }
+
+        public JValue(double value) : this() { d = value; }
+
+        public JValue(IntPtr value) : this() { l = value; }
+
+        public JValue(IJavaObject value) : this() { l = value == null ? IntPtr.Zero : value.Handle; }
+    }
+}

@@ -1,0 +1,55 @@
+// Stand-in for Android.Telephony.TelephonyManager, SimState and NetworkType: the stand-in device's SIM and mobile network; part of stubs/Android.
+using AndroidHost;
+
+namespace Android.Telephony
+{
+    /// <summary>The state of the SIM card.</summary>
+    public enum SimState
+    {
+        Unknown = 0,
+        Absent = 1,
+        PinRequired = 2,
+        PukRequired = 3,
+        NetworkLocked = 4,
+        Ready = 5,
+    }
+
+    /// <summary>The radio technology of the mobile network.</summary>
+    public enum NetworkType
+    {
+        Unknown = 0,
+        Gprs = 1,
+        Edge = 2,
+        Umts = 3,
+        Hspa = 10,
+        Lte = 13,
+        Nr = 20,
+    }
+
+    /// <summary>Reports the SIM and the mobile network the device is registered on.</summary>
+    [Android.Runtime.Register("android/telephony/TelephonyManager")]
+    public class TelephonyManager : Java.Lang.Object
+    {
+        internal TelephonyManager()
+        {
+        }
+
+        public SimState SimState => DeviceState.HasSim ? SimState.Ready : SimState.Absent;
+
+        /// <summary>The SIM's country ISO code in lower case; "" without a SIM.</summary>
+        public string SimCountryIso => DeviceState.SimCountry ?? "";
+
+        /// <summary>The name of the SIM's operator; "" without a SIM.</summary>
+        public string SimOperatorName => DeviceState.HasSim ? DeviceState.Operator : "";
+
+        /// <summary>The name of the network the device is registered on (its SIM operator's
+        /// network); "" without a SIM.</summary>
+        public string NetworkOperatorName => DeviceState.HasSim ? DeviceState.Operator : "";
+
+        /// <summary>The mobile network's technology: LTE with a SIM, unknown without.</summary>
+        public NetworkType NetworkType => DeviceState.HasSim ? NetworkType.Lte : NetworkType.Unknown;
+
+        /// <summary>The mobile data network's technology: LTE with a SIM, unknown without.</summary>
+        public NetworkType DataNetworkType => DeviceState.HasSim ? NetworkType.Lte : NetworkType.Unknown;
+    }
+}

@@ -1,0 +1,99 @@
+// Stand-in for Mono.Android's java.io (File, Reader, InputStreamReader, BufferedReader, IOException) over System.IO.
+using System;
+using System.IO;
+using Android.Runtime;
+
+namespace Java.IO
+{
+    public class IOException : Java.Lang.Exception
+    {
+        public IOException(string message)
+            : base(message)
+        {
+        }
+    }
+
+    /// <summary>A path on the device's file system.</summary>
+    public class File : Java.Lang.Object
+    {
+        public File(string pathname)
+        {
+            Path = pathname ?? throw new Java.Lang.NullPointerException("pathname");
+        }
+
+        public File(File parent, string child)
+            : this(parent == null ? child : System.IO.Path.Combine(parent.Path, child))
+        {
+        }
+
+        public string Path { get; }
+
+        public string AbsolutePath => System.IO.Path.GetFullPath(Path);
+
+        public string Name => System.IO.Path.GetFileName(Path);
+
+        public bool Exists() => System.IO.File.Exists(Path) || Directory.Exists(Path);
+
+        public bool IsDirectory => Directory.Exists(Path);
+
+        public bool Mkdirs()
+        {
+            if (Directory.Exists(Path))
+            {
+                return false;
+            }
+            Directory.CreateDirectory(Path);
+            return true;
+        }
+
+        public override string ToString() => Path;
+    }
+
+    public abstract class Reader : Java.Lang.Object
+    {
+        /// <summary>The text behind the reader.</summary>
+        internal abstract TextReader Text { get; }
+
+        public virtual void Close()
+        {
+            Text.Dispose();
+        }
+    }
+
+    public class InputStreamReader : Reader
+    {
+        readonly StreamReader reader;
+
+        public InputStreamReader(Stream @in)
+        {
+            reader = new StreamReader(@in);
+        }
+
+        internal override TextReader Text => reader;
+    }
+
+    public class BufferedReader : Reader
+    {
+        readonly Reader inner;
+
+        public BufferedReader(Reader @in)
+        {
+            inner = @in;
+        }
+
+        internal override TextReader Text => inner.Text;
+
+        /// <summary>The next line without its end, or null at the end of the stream.</summary>
+        public string ReadLine()
+        {
+            try
+            {
+                return Text.ReadLine();
+            }
+            catch (System.IO.IOException e)
+            {
+                throw new IOException(e.Message);
+            }
+        }
+    }
+}
