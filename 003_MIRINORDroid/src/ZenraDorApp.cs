@@ -6,7 +6,6 @@ using Android.Runtime;
 using Android.Views;
 using Android.Widget;
 using Android.OS;
-using MIRINOR.Common.DependencyServices;
 using MIRINOR.Common.Model;
 using MultieplatformApp;
 using Snowplow.Tracker;

@@ -120,6 +120,7 @@ namespace JavaLibraries.Countdownview
             current?.Stop();
         }
 
+        /// <summary>Holds the countdown; the view shows the exact time left.</summary>
         public void Pause()
         {
             ViewTimer current;
@@ -127,7 +128,11 @@ namespace JavaLibraries.Countdownview
             {
                 current = timer;
             }
-            current?.Pause();
+            if (current != null && current.IsRunning)
+            {
+                current.Pause();
+                UpdateShow(current.Remaining);
+            }
         }
 
         public void Restart()
@@ -303,7 +308,14 @@ namespace JavaLibraries.Countdownview
 
             public override void OnTick(long millisUntilFinished)
             {
-                view.UpdateShow(millisUntilFinished);
+                // A tick that raced a pause or stop must not show a stale time after it.
+                lock (view.sync)
+                {
+                    if (IsRunning)
+                    {
+                        view.UpdateShow(millisUntilFinished);
+                    }
+                }
             }
 
             public override void OnFinish()

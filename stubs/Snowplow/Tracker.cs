@@ -69,7 +69,10 @@ namespace Snowplow.Tracker
             }
         }
 
-        /// <summary>Starts the tracker; starting it again while it runs is an error.</summary>
+        /// <summary>
+        /// Starts the tracker with an empty record of events; starting it again while it runs is
+        /// an error.
+        /// </summary>
         public void Start(SnowplowHttpCollectorEndpoint endpoint, TrackerConfiguration configuration)
         {
             if (endpoint == null)
@@ -88,11 +91,13 @@ namespace Snowplow.Tracker
                 }
                 Endpoint = endpoint;
                 Configuration = configuration;
+                events.Clear();
+                payloads.Clear();
                 Started = true;
             }
         }
 
-        /// <summary>Stops the tracker; the events tracked so far stay readable.</summary>
+        /// <summary>Stops the tracker; the events tracked so far stay readable until the next Start.</summary>
         public void Stop()
         {
             lock (sync)

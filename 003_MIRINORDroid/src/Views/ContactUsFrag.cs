@@ -5,7 +5,6 @@ using Android.Views;
 using MIRINOR.Common.Model;
 using MIRINOR.Droid.Adapter;
 using Android.Content;
-using MIRINOR.Common.DependencyServices;
 using MIRINOR.Common.Manager;
 using MIRINOR.Common;
 using AndroidX.RecyclerView.Widget;
@@ -14,7 +13,6 @@ using AndroidX.Core.Content;
 using MultieplatformApp;
 using Android.Webkit;
 using AndroidX.AppCompat.App;
-using MIRINOR.Droid.Common.Controller;
 using AndroidX.Core.App;
 
 namespace MIRINOR.Droid.Views

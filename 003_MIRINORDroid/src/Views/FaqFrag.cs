@@ -11,7 +11,6 @@ using Android.Text.Style;
 using Android.Views;
 using Android.Widget;
 using AndroidX.Core.Content;
-using AndroidX.Core.Content.PM;
 using AndroidX.Fragment.App;
 using Java.Lang;
 using MIRINOR.Common;

@@ -13,7 +13,6 @@ using MIRINOR.Common.Manager;
 using MIRINOR.Common.Model;
 using MIRINOR.Droid.Adapter;
 using MIRINOR.Droid.Helper;
-using MIRINOR.Droid.Manager;
 
 namespace MIRINOR.Droid.Views
 {

@@ -26,7 +26,6 @@ using MIRINOR.Droid.Adapter;
 using AndroidX.Fragment.App;
 using Google.Android.Material.Snackbar;
 using AndroidX.Core.Content;
-using MIRINOR.Common.Sqlite.DataAccess;
 using Newtonsoft.Json;
 using MIRINOR.Common.Enums;
 using Google.Android.Material.BottomNavigation;

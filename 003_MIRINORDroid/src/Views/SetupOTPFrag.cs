@@ -3,7 +3,6 @@ using System.Runtime.CompilerServices;
 using System.Threading.Tasks;
 using Android.App;
 using Android.Content;
-using Android.Database;
 using Android.OS;
 using Android.Telephony;
 using Android.Views;

@@ -9,7 +9,6 @@ using MIRINOR.Common.Manager;
 using MIRINOR.Droid.Helper;
 using MIRINOR.Common.Portable;
 using AndroidX.Fragment.App;
-using MIRINOR.Droid.Common.UI;
 using MIRINOR.Droid.Common.Helper;
 
 namespace MIRINOR.Droid.Views

@@ -90,6 +90,12 @@ namespace AndroidHost
             }
             Directory.CreateDirectory(DataPath);
             Directory.CreateDirectory(FileSystemRoot);
+            if (fresh)
+            {
+                // A fresh device: its settings go back to their defaults. Otherwise the device
+                // keeps them, as a phone does when an app is closed and opened again.
+                DeviceState.Reset();
+            }
             AppResources.Load(app);
             LayoutBuilder.Reset();
             NetworkWatch.Ensure();
@@ -122,7 +128,8 @@ namespace AndroidHost
             Settle();
         }
 
-        /// <summary>Stops the app: destroys its activities, stops the UI thread, clears the records.</summary>
+        /// <summary>Stops the app: destroys its activities, stops the UI thread, clears the records.
+        /// The device's own state (DeviceState) stays.</summary>
         public static void Stop()
         {
             var running = ui;
@@ -152,18 +159,11 @@ namespace AndroidHost
                     ReportError(e);
                 }
                 running.Stop();
-                try
-                {
-                    DeviceState.Reset();
-                }
-                catch (Exception e)
-                {
-                    ReportError(e);
-                }
             }
             ui = null;
             App = null;
             Crashed = false;
+            SecurityPatch = DefaultSecurityPatch;
             lock (Stack)
             {
                 Stack.Clear();

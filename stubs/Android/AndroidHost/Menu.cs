@@ -19,6 +19,12 @@ namespace AndroidHost
 
         /// <summary>The view inflated from the item's app:actionLayout, or null.</summary>
         public View ActionView { get; internal set; }
+
+        /// <summary>As Android prints a menu item: its title.</summary>
+        public override string ToString()
+        {
+            return Title ?? "";
+        }
     }
 
     /// <summary>A menu: the items of a menu XML file, in order (groups flattened).</summary>

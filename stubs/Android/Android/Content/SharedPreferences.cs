@@ -223,7 +223,11 @@ namespace Android.Content
                     }
                 }
                 Directory.CreateDirectory(Path.GetDirectoryName(path));
-                new XDocument(new XDeclaration("1.0", "utf-8", "yes"), map).Save(path);
+                var settings = new System.Xml.XmlWriterSettings { Encoding = new System.Text.UTF8Encoding(false), Indent = true };
+                using (var writer = System.Xml.XmlWriter.Create(path, settings))
+                {
+                    new XDocument(new XDeclaration("1.0", "utf-8", "yes"), map).Save(writer);
+                }
             }
         }
 

@@ -266,12 +266,6 @@ namespace Android.OS
         }
     }
 
-    /// <summary>Stands for android.os.Debugger's namespace twin (the app aliases it).</summary>
-    public static class Debugger
-    {
-        public static bool IsDebuggerConnected => System.Diagnostics.Debugger.IsAttached;
-    }
-
     /// <summary>Shared-storage facts: the primary storage is emulated.</summary>
     public static class Environment
     {

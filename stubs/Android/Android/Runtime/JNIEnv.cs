@@ -22,8 +22,6 @@ namespace Android.Runtime
             return cachedJniClassHandle;
         }
 
-        public static IntPtr FindClass(Type type) => JniRuntime.ClassHandle(JniRuntime.ClassForManagedType(type));
-
         public static IntPtr GetMethodID(IntPtr kls, string name, string signature) => JniRuntime.MemberId(kls, name, signature, false, false);
 
         public static IntPtr GetStaticMethodID(IntPtr jclass, string name, string sig) => JniRuntime.MemberId(jclass, name, sig, true, false);
@@ -46,13 +44,9 @@ namespace Android.Runtime
         {
         }
 
-        public static IntPtr NewLocalRef(IntPtr jobject) => jobject;
-
         public static void DeleteLocalRef(IntPtr jobject) => JniRuntime.DeleteLocalRef(jobject);
 
         public static IntPtr ToLocalJniHandle(IJavaObject value) => value == null ? IntPtr.Zero : value.Handle;
-
-        public static IntPtr ToJniHandle(IJavaObject value) => ToLocalJniHandle(value);
 
         // Strings and arrays
 
@@ -166,24 +160,16 @@ namespace Android.Runtime
 
         public static IntPtr CallStaticObjectMethod(IntPtr jclass, IntPtr jmethod, JValue* parms) => (IntPtr)JniRuntime.CallStatic(jclass, jmethod, parms);
 
-        public static void CallStaticVoidMethod(IntPtr jclass, IntPtr jmethod, JValue* parms) => JniRuntime.CallStatic(jclass, jmethod, parms);
-
         // Fields
 
         public static IntPtr GetStaticObjectField(IntPtr jclass, IntPtr jfieldID) => (IntPtr)JniRuntime.GetField(jclass, jfieldID, true);
-
-        public static int GetStaticIntField(IntPtr jclass, IntPtr jfieldID) => (int)JniRuntime.GetField(jclass, jfieldID, true);
 
         public static IntPtr GetObjectField(IntPtr jobject, IntPtr jfieldID) => (IntPtr)JniRuntime.GetField(jobject, jfieldID, false);
 
         public static float GetFloatField(IntPtr jobject, IntPtr jfieldID) => (float)JniRuntime.GetField(jobject, jfieldID, false);
 
-        public static int GetIntField(IntPtr jobject, IntPtr jfieldID) => (int)JniRuntime.GetField(jobject, jfieldID, false);
-
         public static void SetField(IntPtr jobject, IntPtr jfieldID, IntPtr value) => JniRuntime.SetField(jobject, jfieldID, value, true);
 
         public static void SetField(IntPtr jobject, IntPtr jfieldID, float value) => JniRuntime.SetField(jobject, jfieldID, value, false);
-
-        public static void SetField(IntPtr jobject, IntPtr jfieldID, int value) => JniRuntime.SetField(jobject, jfieldID, value, false);
     }
 }

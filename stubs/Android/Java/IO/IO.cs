@@ -21,30 +21,9 @@ namespace Java.IO
             Path = pathname ?? throw new Java.Lang.NullPointerException("pathname");
         }
 
-        public File(File parent, string child)
-            : this(parent == null ? child : System.IO.Path.Combine(parent.Path, child))
-        {
-        }
-
         public string Path { get; }
 
         public string AbsolutePath => System.IO.Path.GetFullPath(Path);
-
-        public string Name => System.IO.Path.GetFileName(Path);
-
-        public bool Exists() => System.IO.File.Exists(Path) || Directory.Exists(Path);
-
-        public bool IsDirectory => Directory.Exists(Path);
-
-        public bool Mkdirs()
-        {
-            if (Directory.Exists(Path))
-            {
-                return false;
-            }
-            Directory.CreateDirectory(Path);
-            return true;
-        }
 
         public override string ToString() => Path;
     }
@@ -53,11 +32,6 @@ namespace Java.IO
     {
         /// <summary>The text behind the reader.</summary>
         internal abstract TextReader Text { get; }
-
-        public virtual void Close()
-        {
-            Text.Dispose();
-        }
     }
 
     public class InputStreamReader : Reader

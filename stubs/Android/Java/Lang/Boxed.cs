@@ -20,8 +20,6 @@ namespace Java.Lang
 
         public float FloatValue() => Convert.ToSingle(Value);
 
-        public double DoubleValue() => Convert.ToDouble(Value);
-
         public override bool Equals(object obj) => obj is Number n && n.GetType() == GetType() && Equals(n.Value, Value);
 
         public override int GetHashCode() => Value?.GetHashCode() ?? 0;
@@ -41,8 +39,6 @@ namespace Java.Lang
         {
         }
 
-        public static Integer ValueOf(int value) => new Integer(value);
-
         public static explicit operator int(Integer value) => value.IntValue();
     }
 
@@ -59,8 +55,6 @@ namespace Java.Lang
             : base(javaReference, transfer)
         {
         }
-
-        public static explicit operator long(Long value) => value.LongValue();
     }
 
     [Register("java/lang/Float", DoNotGenerateAcw = true)]
@@ -76,10 +70,6 @@ namespace Java.Lang
             : base(javaReference, transfer)
         {
         }
-
-        public static Float ValueOf(float value) => new Float(value);
-
-        public static explicit operator float(Float value) => value.FloatValue();
     }
 
     [Register("java/lang/Boolean", DoNotGenerateAcw = true)]
@@ -100,10 +90,6 @@ namespace Java.Lang
         }
 
         public bool BooleanValue() => (bool)AndroidHost.JniRuntime.GetTarget(Handle);
-
-        public static Boolean ValueOf(bool value) => value ? True : False;
-
-        public static explicit operator bool(Boolean value) => value.BooleanValue();
 
         public override bool Equals(object obj) => obj is Boolean b && b.BooleanValue() == BooleanValue();
 

@@ -23,16 +23,6 @@ namespace Java.Lang
         /// <summary>The Java name, dots between packages and $ before nested classes.</summary>
         public string Name => JniClass.Name.Replace('/', '.');
 
-        public string SimpleName
-        {
-            get
-            {
-                string name = Name;
-                int cut = Math.Max(name.LastIndexOf('.'), name.LastIndexOf('$'));
-                return name.Substring(cut + 1);
-            }
-        }
-
         public static Class FromType(System.Type type)
         {
             IntPtr handle = AndroidHost.JniRuntime.ClassHandle(AndroidHost.JniRuntime.ClassForManagedType(type));

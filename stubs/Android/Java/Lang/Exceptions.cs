@@ -19,9 +19,6 @@ namespace Java.Lang
         {
         }
 
-        /// <summary>Java's getMessage().</summary>
-        public string LocalizedMessage => Message;
-
         /// <summary>As Java: writes the throwable and its stack to the standard error stream.</summary>
         public void PrintStackTrace()
         {

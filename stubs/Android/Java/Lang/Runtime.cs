@@ -27,7 +27,6 @@ namespace Java.Lang
             var start = new System.Diagnostics.ProcessStartInfo(words[0])
             {
                 RedirectStandardOutput = true,
-                RedirectStandardError = true,
                 UseShellExecute = false,
             };
             foreach (string word in words.Skip(1))
@@ -56,21 +55,5 @@ namespace Java.Lang
         }
 
         public Stream InputStream => process.StandardOutput.BaseStream;
-
-        public Stream ErrorStream => process.StandardError.BaseStream;
-
-        public int WaitFor()
-        {
-            process.WaitForExit();
-            return process.ExitCode;
-        }
-
-        public void Destroy()
-        {
-            if (!process.HasExited)
-            {
-                process.Kill();
-            }
-        }
     }
 }

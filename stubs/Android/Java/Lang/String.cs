@@ -23,8 +23,6 @@ namespace Java.Lang
         {
         }
 
-        public int Length() => ToString().Length;
-
         public override bool Equals(object obj) => obj is String s && s.ToString() == ToString();
 
         public override int GetHashCode() => ToString().GetHashCode();

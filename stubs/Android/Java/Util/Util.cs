@@ -23,14 +23,7 @@ namespace Java.Util
             bits.Clear();
         }
 
-        public void Clear(int bitIndex)
-        {
-            bits.Remove(bitIndex);
-        }
-
         public bool Get(int bitIndex) => bits.Contains(bitIndex);
-
-        public int Cardinality() => bits.Count;
 
         public override string ToString() => "{" + string.Join(", ", bits) + "}";
     }

@@ -21,8 +21,6 @@ namespace Java.Security.Cert
         }
 
         public string Type { get; }
-
-        public abstract byte[] GetEncoded();
     }
 
     public abstract class X509Certificate : Certificate
@@ -75,8 +73,6 @@ namespace Java.Security.Cert
             }
 
             public override string SubjectDN => certificate.Subject;
-
-            public override byte[] GetEncoded() => certificate.RawData;
 
             public override string ToString() => certificate.ToString();
         }
