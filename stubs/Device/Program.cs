@@ -14,7 +14,7 @@ namespace AndroidHost.Start
     /// Commands: dump, tap ID [ROW], type ID TEXT, back, dialog BUTTON-TEXT, wait MS,
     /// (ID is a Resource.Id name; a view without an id is named by its class, e.g. DatePicker;
     /// a date picker takes yyyy-MM-dd, a number picker its number or shown text)
-    /// js METHOD ARG, set KEY VALUE, quit. Each reply ends with a line holding one ".".
+    /// js METHOD ARG, set KEY VALUE, state (device state, saved networks and suggestions), quit. Each reply ends with a line holding one ".".
     /// </summary>
     public static class Program
     {
@@ -117,13 +117,15 @@ namespace AndroidHost.Start
                     int at = rest.IndexOf(' ');
                     return at < 0 ? Device.Js(rest, null) : Device.Js(rest.Substring(0, at), rest.Substring(at + 1));
                 }
+                case "state":
+                    return DeviceState.Describe();
                 case "set":
                 {
                     int at = rest.IndexOf(' ');
                     return at < 0 ? "error: set KEY VALUE" : Device.Set(rest.Substring(0, at), rest.Substring(at + 1));
                 }
                 default:
-                    return "error: unknown command " + command + " (dump, tap, type, back, dialog, wait, js, set, quit)";
+                    return "error: unknown command " + command + " (dump, tap, type, back, dialog, wait, js, set, state, quit)";
             }
         }
     }

@@ -107,7 +107,7 @@ namespace MIRINOR.Droid.Views
 		{
 			DebugLog.Log(true, this, "DiagnosticsBack_Click", DebugLogLevel.Normal, true);
 
-			LoadFragment(MenuItemEnum.WifiTest);
+			LoadFragment(MenuItemEnum.SpeedTest);
 
 			DebugLog.Log(false, this, "DiagnosticsBack_Click", DebugLogLevel.Normal, true);
         }
@@ -181,7 +181,7 @@ namespace MIRINOR.Droid.Views
 				WifiHelper.NoInternetDialog(Context);
 				return;
 			}
-			LoadFragment(MenuItemEnum.DiagnosticsFrag);
+			LoadFragment(MenuItemEnum.Diagnostics);
 			DebugLog.Log(false, this, "ReRunBtn_Click", DebugLogLevel.Normal, true);
 		}
         /// <summary>

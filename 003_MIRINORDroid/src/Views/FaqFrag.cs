@@ -99,9 +99,8 @@ namespace MIRINOR.Droid.Views
             layoutlist.Visibility = ViewStates.Visible;
             backtxt.Visibility = ViewStates.Gone;
 
-            // Clears the stored flag that marks the detail view as open. Clicking a child sets the
-            // flag on ZenraDorConfig.faqChild instead, so both places must be kept in step.
-            PreferenceHelper.AddOrUpdateValue("faqchild", false);
+            // Clears the flag that marks the detail view as open; MainView.OnBackPressed reads it.
+            ZenraDorConfig.faqChild = false;
 
             MIRINOR.Common.DebugLog.Log(false, this, "Backtxt_Click", DebugLogLevel.Normal, true);
         }

@@ -130,24 +130,24 @@ namespace MIRINOR.Droid.Views
 					ShowSetup(Context);
 					break;
 
-				case 1: // Help
-					LoadFragment(MenuItemEnum.Help);
+				case 1: // Update Content
+					LoadFragment(MenuItemEnum.Update);
 					break;
 
-				case 2: // About
-					LoadFragment(MenuItemEnum.About);
+				case 2: // FAQs
+					LoadFragment(MenuItemEnum.Faq);
 					break;
 
-				case 3: // Terms
-					LoadFragment(MenuItemEnum.Privacy);
+				case 3: // Contact Us
+					LoadFragment(MenuItemEnum.ContactUs);
 					break;
 
-				case 4: // Open Source
-					LoadFragment(MenuItemEnum.OpenSource);
+				case 4: // Terms and Conditions
+					LoadFragment(MenuItemEnum.TermsOfUse);
 					break;
 
-				case 5: // Retrive Appid
-					LoadFragment(MenuItemEnum.RetrieveAppId);
+				case 5: // Privacy Policy
+					LoadFragment(MenuItemEnum.PrivacyPolicy);
 					break;
 
 				default:break;

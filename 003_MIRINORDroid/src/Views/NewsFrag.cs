@@ -198,7 +198,7 @@ namespace MIRINOR.Droid.Views
                     {
                         var transaction = this.Activity.SupportFragmentManager.BeginTransaction();
                         var newsDetailFrag = new NewsDetailFrag(topnews);
-                        transaction.Replace(Resource.Id.content_area, newsDetailFrag);
+                        transaction.Replace(Resource.Id.mainviewContainer, newsDetailFrag);
                         transaction.AddToBackStack(null);
                         transaction.Commit();
                     };
@@ -236,7 +236,7 @@ namespace MIRINOR.Droid.Views
             {
                 var transaction = _parent.Activity.SupportFragmentManager.BeginTransaction();
                 var newsDetailFrag = new NewsDetailFrag(_news[pos]);
-                transaction.Replace(Resource.Id.content_area, newsDetailFrag);
+                transaction.Replace(Resource.Id.mainviewContainer, newsDetailFrag);
                 transaction.AddToBackStack(null);
                 transaction.Commit();
             }

@@ -243,7 +243,7 @@ namespace MIRINOR.Droid.Views
             AndroidX.Fragment.App.FragmentTransaction transaction = FragmentManager.BeginTransaction();
             // Replace puts the list in place of the map, and the back stack entry lets Back return
             // to the map.
-            transaction.Replace(Resource.Id.body, new HotspotListFrag());
+            transaction.Replace(Resource.Id.mainviewContainer, new HotspotListFrag());
             transaction.AddToBackStack(null);
             transaction.Commit();
         }
@@ -624,7 +624,7 @@ namespace MIRINOR.Droid.Views
                             HotspotDetailFrag.items = list;
                             AndroidX.Fragment.App.FragmentTransaction transaction = FragmentManager.BeginTransaction();
                             AndroidX.Fragment.App.Fragment frag = new HotspotDetailFrag();
-                            transaction.Add(Resource.Id.body, frag);
+                            transaction.Add(Resource.Id.mainviewContainer, frag);
                             transaction.AddToBackStack(null);
                             transaction.Commit();
                         }

@@ -176,7 +176,7 @@ namespace MIRINOR.Droid.Views
             }
             else
             {
-                LoadFragment(MenuItemEnum.SBSUB);
+                LoadFragment(MenuItemEnum.Diagnostics);
             }
         }
 

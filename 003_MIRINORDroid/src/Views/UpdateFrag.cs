@@ -246,8 +246,6 @@ namespace MIRINOR.Droid.Views
 				UpdateProcess();
 			}
 										   ));
-			Task.Run(() =>
-			{
 				Activity.RunOnUiThread(() =>
 				{
 					// A new dialog is built on every click so it is bound to the current Context
@@ -262,6 +260,8 @@ namespace MIRINOR.Droid.Views
 					}
 					updateProgress.Show();
 				});
+			Task.Run(() =>
+			{
 				// Any network connection gets the download warning first; the Wi-Fi branch below
 				// is only reached when HasNetworkConnection is false but Wi-Fi reports connected.
 				if (NetInfo.HasNetworkConnection)

@@ -185,6 +185,7 @@ namespace AndroidHost
                 errorsDumped = 0;
             }
             Android.Content.SharedPreferencesStore.Reset();
+            Android.Runtime.AndroidEnvironment.Reset();
             Android.Content.ClipboardManager.Reset();
             Android.Views.InputMethods.InputMethodManager.Reset();
             AndroidX.Core.App.ActivityCompat.Reset();

@@ -206,10 +206,17 @@ namespace MIRINOR.Common.Manager
             }
         }
 
-        /// <summary>The warning shown before content is downloaded over a network connection.</summary>
+        /// <summary>
+        /// The warning shown before content is downloaded over a network connection; when the
+        /// device is not on Wi-Fi it warns of mobile-data charges.
+        /// </summary>
         public static string getDownloadPromptMessage()
         {
-            return "New content will now be downloaded. If you are on mobile data, charges may apply according to your plan. Select Ok to continue.";
+            if (!NetInfo.IsWiFiConnected)
+            {
+                return "You are not connected to Wi-Fi. New content will now be downloaded over mobile data and carrier charges may apply according to your plan. Select Ok to continue.";
+            }
+            return "New content will now be downloaded over Wi-Fi. Select Ok to continue.";
         }
 
         /// <summary>

@@ -46,6 +46,12 @@ namespace Android.Runtime
             handlers(null, args);
             return args.Handled;
         }
+
+        /// <summary>Drops the handlers when the app's process ends (the device stops the app).</summary>
+        internal static void Reset()
+        {
+            UnhandledExceptionRaiser = null;
+        }
     }
 
     [AttributeUsage(AttributeTargets.Parameter | AttributeTargets.ReturnValue, AllowMultiple = false)]

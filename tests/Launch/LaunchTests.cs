@@ -1,0 +1,184 @@
+// Issue 7: launch routing through ZenraDorApp and SplashView, and the gates on the way.
+using System;
+using System.IO;
+using System.Linq;
+using AndroidHost;
+using MIRINOR.Common.Manager;
+using MIRINOR.Common.Portable;
+using MIRINOR.Droid;
+using MIRINOR.Droid.Views;
+using Snowplow.Tracker;
+using Xunit;
+
+namespace MIRINOR.Tests
+{
+    public sealed class LaunchTests : IDisposable
+    {
+        string contentDir;
+
+        /// <summary>
+        /// A server content folder like the shipped one, whose app.json offers
+        /// <paramref name="appVersion"/> for Android with the given force flag.
+        /// </summary>
+        string Content(string appVersion, bool force)
+        {
+            contentDir = Path.Combine(Path.GetTempPath(), "mirinor-launch-" + Guid.NewGuid().ToString("N"));
+            string shipped = Path.Combine(AppContext.BaseDirectory, "Content");
+            Directory.CreateDirectory(Path.Combine(contentDir, "images"));
+            File.Copy(Path.Combine(shipped, "data.txt"), Path.Combine(contentDir, "data.txt"));
+            foreach (var image in Directory.GetFiles(Path.Combine(shipped, "images")))
+            {
+                File.Copy(image, Path.Combine(contentDir, "images", Path.GetFileName(image)));
+            }
+            File.WriteAllText(Path.Combine(contentDir, "app.json"),
+                "{ \"android\": { \"version\": \"" + appVersion + "\", \"force\": " + (force ? "true" : "false")
+                + ", \"url\": \"https://play.google.com/store/apps/details?id=mirinor.droid\" } }");
+            return contentDir;
+        }
+
+        /// <summary>Sets the server package's version (the content a server update brings).</summary>
+        void ServerPackageVersion(string version)
+        {
+            string path = Path.Combine(contentDir, "data.txt");
+            string text = File.ReadAllText(path);
+            int at = text.IndexOf("\"version\"", StringComparison.Ordinal);
+            int start = text.IndexOf('"', text.IndexOf(':', at)) + 1;
+            File.WriteAllText(path, text.Substring(0, start) + version + text.Substring(text.IndexOf('"', start)));
+        }
+
+        /// <summary>Puts content of an older version in place, as an earlier app version left it.</summary>
+        static void InstallOlderContent()
+        {
+            string basePath = FileNativeHelper.GetBasePath();
+            File.WriteAllText(Path.Combine(basePath, "Content", "data.txt"), "{ \"version\": \"0.9\" }");
+            File.WriteAllText(Path.Combine(basePath, "version.txt"), "0.9");
+        }
+
+        static string[] ScreenViews() => Tracker.Instance.ScreenViews.Select(s => s.Name).ToArray();
+
+        static string AppId() => PreferenceHelper.GetValueOrDefault(ZenraDorConfig.application_id, "");
+
+        [Fact]
+        public void RootedDeviceOpensOnlyTheJailBrokenScreenOnEveryLaunch()
+        {
+            using var session = new AppSession();
+            session.CompleteSetupWithoutRegistration();
+            string id = AppId();
+            DeviceState.Set("root", "on");
+            session.Relaunch();
+
+            Assert.IsType<JailBrokenView>(Device.CurrentActivity);
+            Assert.Equal("Application ID: " + id.Substring(0, 19) + "\n" + id.Substring(19), Device.FindView("applicationId").ToString() == null ? null : ((Android.Widget.TextView)Device.FindView("applicationId")).Text);
+            Assert.Equal("Version: " + Device.AppVersionName, ((Android.Widget.TextView)Device.FindView("version")).Text);
+            Assert.Contains("Device_JailBroken", ScreenViews());
+            Device.Back();
+            Assert.Null(Device.CurrentActivity);
+
+            session.Relaunch();
+            Assert.IsType<JailBrokenView>(Device.CurrentActivity);
+        }
+
+        [Fact]
+        public void SetupBranchInstallsTheNewerBundledContentBeforeSetup()
+        {
+            using var session = new AppSession();
+            InstallOlderContent();
+            session.Relaunch();
+
+            Assert.IsType<SetupView>(Device.CurrentActivity);
+            Assert.Equal(UpgradeManager.GetPackageVersion().version, UpgradeManager.GetVersion().version);
+            string bundled = Path.Combine(AppContext.BaseDirectory, "Assets", "Content", "data.txt");
+            string installed = Path.Combine(FileNativeHelper.GetBasePath(), "Content", "data.txt");
+            Assert.Equal(File.ReadAllText(AssetPath("Content/data.txt")), File.ReadAllText(installed));
+        }
+
+        [Fact]
+        public void ForcedNewerVersionBlocksWithUpdateAndClose()
+        {
+            using var session = new AppSession(contentDir: Content("99.0.0", force: true));
+            session.CompleteSetupWithoutRegistration();
+            session.Relaunch();
+
+            Assert.IsType<ForceUpdateView>(Device.CurrentActivity);
+            Assert.Contains("Force_App_Update", ScreenViews());
+            Device.Tap("btn_update");
+            var store = Assert.Single(Device.ExternalIntents);
+            Assert.Equal(Android.Content.Intent.ActionView, store.Action);
+            Assert.Equal("https://play.google.com/store/apps/details?id=mirinor.droid", store.DataString);
+            Device.Tap("btn_close_update");
+            Assert.Null(Device.CurrentActivity);
+        }
+
+        [Fact]
+        public void OptionalNewerVersionPreparesContentWithAutoUpdateThenUpdateOrSkip()
+        {
+            using var session = new AppSession(contentDir: Content("99.0.0", force: false));
+            session.CompleteSetupWithoutRegistration();
+            PreferenceHelper.AddOrUpdateValue("autoupdate", true);
+            ServerPackageVersion("7.0");
+            session.Relaunch();
+
+            Assert.IsType<NewVersionView>(Device.CurrentActivity);
+            Assert.Contains("App_Update", ScreenViews());
+            Assert.Equal("7.0", UpgradeManager.GetVersion().version);
+            Device.Tap("updateUpdate_button");
+            Assert.Equal("https://play.google.com/store/apps/details?id=mirinor.droid", Assert.Single(Device.ExternalIntents).DataString);
+            Device.Tap("skipUpdate_button");
+            Assert.IsType<MainView>(Device.CurrentActivity);
+        }
+
+        [Fact]
+        public void NoNewerVersionPreparesTheNewerPackagedContentThenOpensMain()
+        {
+            using var session = new AppSession(contentDir: Content(Device.AppVersionName, force: true));
+            session.CompleteSetupWithoutRegistration();
+            InstallOlderContent();
+            session.Relaunch();
+
+            Assert.IsType<MainView>(Device.CurrentActivity);
+            Assert.Equal(UpgradeManager.GetPackageVersion().version, UpgradeManager.GetVersion().version);
+        }
+
+        [Fact]
+        public void AppIdIsMadeOnceOnFirstLaunchAndKept()
+        {
+            using var session = new AppSession();
+            string id = AppId();
+            Assert.Matches("^[0-9A-F]{8}-[0-9A-F]{4}-[0-9A-F]{4}-[0-9A-F]{4}-[0-9A-F]{12}$", id);
+            session.CompleteSetupWithoutRegistration();
+            session.Relaunch();
+            Assert.IsType<MainView>(Device.CurrentActivity);
+            Assert.Equal(id, AppId());
+        }
+
+        [Fact]
+        public void UncaughtErrorOnTheUiThreadIsLoggedAndTheAppGoesOn()
+        {
+            using var session = new AppSession();
+            var log = new StringWriter();
+            var console = Console.Out;
+            Console.SetOut(log);
+            try
+            {
+                Device.Post(() => throw new InvalidOperationException("launch test failure"));
+                Device.Settle();
+            }
+            finally
+            {
+                Console.SetOut(console);
+            }
+            Assert.False(Device.Crashed);
+            Assert.IsType<SetupView>(Device.CurrentActivity);
+            Assert.Contains("Unhandled error", log.ToString());
+            Assert.Contains("launch test failure", log.ToString());
+        }
+
+        public void Dispose()
+        {
+            if (contentDir != null)
+            {
+                Directory.Delete(contentDir, true);
+            }
+        }
+    }
+}
