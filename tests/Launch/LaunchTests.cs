@@ -68,7 +68,7 @@ namespace MIRINOR.Tests
             session.Relaunch();
 
             Assert.IsType<JailBrokenView>(Device.CurrentActivity);
-            Assert.Equal("Application ID: " + id.Substring(0, 19) + "\n" + id.Substring(19), Device.FindView("applicationId").ToString() == null ? null : ((Android.Widget.TextView)Device.FindView("applicationId")).Text);
+            Assert.Equal("Application ID: " + id.Substring(0, 19) + "\n" + id.Substring(19), ((Android.Widget.TextView)Device.FindView("applicationId")).Text);
             Assert.Equal("Version: " + Device.AppVersionName, ((Android.Widget.TextView)Device.FindView("version")).Text);
             Assert.Contains("Device_JailBroken", ScreenViews());
             Device.Back();
@@ -87,9 +87,8 @@ namespace MIRINOR.Tests
 
             Assert.IsType<SetupView>(Device.CurrentActivity);
             Assert.Equal(UpgradeManager.GetPackageVersion().version, UpgradeManager.GetVersion().version);
-            string bundled = Path.Combine(AppContext.BaseDirectory, "Assets", "Content", "data.txt");
-            string installed = Path.Combine(FileNativeHelper.GetBasePath(), "Content", "data.txt");
-            Assert.Equal(File.ReadAllText(AssetPath("Content/data.txt")), File.ReadAllText(installed));
+            using var bundled = new StreamReader(Android.App.Application.Context.Assets.Open("Content/data.txt"));
+            Assert.Equal(bundled.ReadToEnd(), File.ReadAllText(Path.Combine(FileNativeHelper.GetBasePath(), "Content", "data.txt")));
         }
 
         [Fact]

@@ -57,10 +57,10 @@ namespace MIRINOR.Droid.Views
 
             BottomNavigationViewHelper.SetUpBottomNavigationCounter(Android.App.Application.Context, navigation);
 
-            navigation.SetOnNavigationItemSelectedListener(this);
-            // Selecting the map tab here also runs the listener, which already shows a screen
-            // before the online check below.
+            // The map tab is selected before the listener is set, so only the online check below
+            // shows the first screen.
             navigation.SelectedItemId = Resource.Id.navigation_map;
+            navigation.SetOnNavigationItemSelectedListener(this);
 
             if (NetInfo.HasNetworkConnection || NetInfo.IsWiFiConnected)
             {

@@ -121,6 +121,14 @@ namespace AndroidHost
                 sb.Append(" disabled");
             }
             sb.AppendLine();
+            if (view is Android.Webkit.WebView web)
+            {
+                // What the page was told to do (the map's markers, injected CSS), one call a line.
+                foreach (var script in web.Scripts)
+                {
+                    sb.Append(' ', depth * 2 + 2).Append("js: ").AppendLine(script.Length > 120 ? script.Substring(0, 120) + "..." : script);
+                }
+            }
             if (view is ViewGroup group)
             {
                 bool rows = view is AdapterView || view is AndroidX.RecyclerView.Widget.RecyclerView;
