@@ -14,7 +14,7 @@ namespace AndroidHost.Start
     /// Commands: dump, tap ID [ROW], type ID TEXT, back, dialog BUTTON-TEXT, wait MS,
     /// (ID is a Resource.Id name; a view without an id is named by its class, e.g. DatePicker;
     /// a date picker takes yyyy-MM-dd, a number picker its number or shown text)
-    /// js METHOD ARG, set KEY VALUE, state (device state, saved networks and suggestions), quit. Each reply ends with a line holding one ".".
+    /// js METHOD ARG, link ID URL (taps a link of a web page or text), set KEY VALUE, state (device state, saved networks and suggestions), quit. Each reply ends with a line holding one ".".
     /// </summary>
     public static class Program
     {
@@ -119,13 +119,18 @@ namespace AndroidHost.Start
                 }
                 case "state":
                     return DeviceState.Describe();
+                case "link":
+                {
+                    int at = rest.IndexOf(' ');
+                    return at < 0 ? "error: link ID URL" : Device.Link(rest.Substring(0, at), rest.Substring(at + 1).Trim());
+                }
                 case "set":
                 {
                     int at = rest.IndexOf(' ');
                     return at < 0 ? "error: set KEY VALUE" : Device.Set(rest.Substring(0, at), rest.Substring(at + 1));
                 }
                 default:
-                    return "error: unknown command " + command + " (dump, tap, type, back, dialog, wait, js, set, state, quit)";
+                    return "error: unknown command " + command + " (dump, tap, type, back, dialog, wait, js, link, set, state, quit)";
             }
         }
     }

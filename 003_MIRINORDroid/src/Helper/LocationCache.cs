@@ -46,8 +46,9 @@ namespace MIRINOR.Droid.Helper
         {
             try
             {
-                // Once currentMac is set it is not read again here, so later calls return the
-                // stored hotspot until currentMac is cleared elsewhere.
+                // The BSSID is read again on every call, as the device may have moved to another
+                // access point or left Wi-Fi.
+                currentMac = null;
                 if (currentMac == null)
                 {
                     currentMac = GetCurrentMacAddress();

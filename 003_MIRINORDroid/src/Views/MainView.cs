@@ -57,22 +57,20 @@ namespace MIRINOR.Droid.Views
 
             BottomNavigationViewHelper.SetUpBottomNavigationCounter(Android.App.Application.Context, navigation);
 
-            // The map tab is selected before the listener is set, so only the online check below
-            // shows the first screen.
-            navigation.SelectedItemId = Resource.Id.navigation_map;
             navigation.SetOnNavigationItemSelectedListener(this);
+            // Selecting the map tab here runs the listener, which shows the map (online) or the
+            // list (offline); the check below only records which.
+            navigation.SelectedItemId = Resource.Id.navigation_map;
 
             if (NetInfo.HasNetworkConnection || NetInfo.IsWiFiConnected)
             {
                 DebugLog.Log("Showing Map View");
-                ShowMapView(this);
                 // Records whether the app opened on the map; Back on the hotspot list uses it to
                 // pick pop or exit.
                 fromMap = true;
             }
             else {
                 DebugLog.Log("Showing Hotspot List");
-                ShowHotspotListView(this);
                 fromMap = false;
             }
             DebugLog.Log(false, this, "OnCreate");

@@ -42,6 +42,7 @@ namespace MIRINOR.Droid.Views
     {
         public Android.Locations.Location lastloc;
         private FusedLocationProviderClient fusedLocationProviderClient;
+        private FusedLocationProviderCallback locationCallback;
         View view;
 
         /// <summary>
@@ -104,6 +105,8 @@ namespace MIRINOR.Droid.Views
             view = inflater.Inflate(Resource.Layout.onemap_frag, null);
 
             _webview = view.FindViewById<WebView>(Resource.Id.myWebView);
+            // A new view has an empty WebView, so its page loads on the next resume.
+            reloadMap = true;
             showCurrentLocationBtn = view.FindViewById<Button>(Resource.Id.btnCurrentLoc);
             showCurrentLocationBtn.Click += ShowCurrentLocationBtn_Click;
 
@@ -661,11 +664,15 @@ namespace MIRINOR.Droid.Views
         public override void OnDestroyView()
         {
             base.OnDestroyView();
-            // The client only exists when the settings check ran. Disconnecting here keeps it from
-            // outliving the view.
+            // The client only exists when the settings check ran. Disconnecting here, and stopping
+            // the updates, keeps them from outliving the view.
             if (googleApiClient != null)
             {
                 googleApiClient.Disconnect();
+            }
+            if (locationCallback != null)
+            {
+                fusedLocationProviderClient.RemoveLocationUpdates(locationCallback);
             }
         }
         public override void OnDestroy()
@@ -686,7 +693,7 @@ namespace MIRINOR.Droid.Views
                 if (ContextCompat.CheckSelfPermission(Context, Android.Manifest.Permission.AccessFineLocation) == Android.Content.PM.Permission.Granted
                         && ContextCompat.CheckSelfPermission(Context, Android.Manifest.Permission.AccessCoarseLocation) == Android.Content.PM.Permission.Granted)
                 {
-                    FusedLocationProviderCallback locationCallback = new FusedLocationProviderCallback(this);
+                    locationCallback = new FusedLocationProviderCallback(this);
                     await fusedLocationProviderClient.RequestLocationUpdatesAsync(locationRequest, locationCallback, null);
                 }
                 else
@@ -718,7 +725,7 @@ namespace MIRINOR.Droid.Views
                 if (ContextCompat.CheckSelfPermission(Context, Android.Manifest.Permission.AccessFineLocation) == Android.Content.PM.Permission.Granted
                                        && ContextCompat.CheckSelfPermission(Context, Android.Manifest.Permission.AccessCoarseLocation) == Android.Content.PM.Permission.Granted)
                 {
-                    FusedLocationProviderCallback locationCallback = new FusedLocationProviderCallback(this);
+                    locationCallback = new FusedLocationProviderCallback(this);
                     await fusedLocationProviderClient.RequestLocationUpdatesAsync(locationRequest, locationCallback, null);
                 }
             }

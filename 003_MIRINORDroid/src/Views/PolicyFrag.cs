@@ -76,7 +76,7 @@ namespace MIRINOR.Droid.Views
 					//handle email
 					Intent intent = new Intent(Intent.ActionSend);
 					intent.SetType("plain/text");
-					intent.PutExtra(Intent.ExtraEmail, new[] { url });
+					intent.PutExtra(Intent.ExtraEmail, new[] { url.Substring("mailto:".Length) });
 					_context.StartActivity(intent);
 				}
 				return true;

@@ -100,8 +100,7 @@ namespace MIRINOR.Droid.Views
 					//handle email
 					Intent intent = new Intent(Intent.ActionSend);
 					intent.SetType("plain/text");
-					// The whole mailto: URL, prefix included, is passed as the recipient address.
-					intent.PutExtra(Intent.ExtraEmail, new[] { url });
+					intent.PutExtra(Intent.ExtraEmail, new[] { url.Substring("mailto:".Length) });
 					_context.StartActivity(intent);
 				}
 				return true;

@@ -346,6 +346,21 @@ namespace AndroidHost
             });
         }
 
+        /// <summary>Taps the link to <paramref name="url"/> in a web page or a text view with links.</summary>
+        public static string Link(string idName, string url)
+        {
+            return UserAction(() =>
+            {
+                var view = FindViewOnUi(idName);
+                if (view == null || !view.IsShownOnScreen())
+                {
+                    return $"error: no view {idName} on screen";
+                }
+                return view is Android.Webkit.WebView web ? web.FollowLink(url)
+                    : view is TextView text ? text.FollowLink(url) : $"error: {idName} shows no links";
+            });
+        }
+
         /// <summary>Presses the back key: closes the top dialog, or passes it to the activity.</summary>
         public static string Back()
         {

@@ -137,6 +137,38 @@ namespace Android.Webkit
         public void LoadData(string data, string mimeType, string encoding)
         {
             StartLoad("data:" + mimeType + (encoding == "base64" ? ";base64" : "") + "," + data);
+            Html = encoding == "base64" ? DecodeBase64(data) : data;
+        }
+
+        /// <summary>Base64 with or without padding and line breaks; "" when it is not Base64.</summary>
+        private static string DecodeBase64(string data)
+        {
+            string b64 = System.Text.RegularExpressions.Regex.Replace(data ?? "", "\\s", "");
+            try
+            {
+                return Encoding.UTF8.GetString(Convert.FromBase64String(b64.PadRight((b64.Length + 3) / 4 * 4, '=')));
+            }
+            catch (FormatException)
+            {
+                return "";
+            }
+        }
+
+        /// <summary>The HTML given to LoadData (null for a page loaded by URL).</summary>
+        internal string Html { get; private set; }
+
+        /// <summary>A tap on a link of the page: the client may take the URL, otherwise the page goes there.</summary>
+        internal string FollowLink(string url)
+        {
+            if (Html == null || !System.Text.RegularExpressions.Regex.IsMatch(Html, "href\\s*=\\s*[\"']" + System.Text.RegularExpressions.Regex.Escape(url) + "[\"']"))
+            {
+                return "error: the page shows no link to " + url;
+            }
+            if (client == null || !client.ShouldOverrideUrlLoading(this, url))
+            {
+                LoadUrl(url);
+            }
+            return "ok";
         }
 
         public void EvaluateJavascript(string script, IValueCallback resultCallback)
@@ -147,6 +179,7 @@ namespace Android.Webkit
         private void StartLoad(string url)
         {
             Url = url;
+            Html = null;
             Scripts.Clear();
             int load = ++loadGeneration;
             AndroidHost.Device.Post(() =>

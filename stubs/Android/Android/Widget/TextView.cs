@@ -36,6 +36,7 @@ namespace Android.Widget
             {
                 var before = text;
                 text = value ?? "";
+                links = null;
                 SelectionStart = SelectionEnd = Math.Min(SelectionEnd, text.Length);
                 if (before != text)
                 {
@@ -51,6 +52,25 @@ namespace Android.Widget
         public void SetText(Java.Lang.ICharSequence text, BufferType type)
         {
             Text = text?.ToString();
+            links = (text as Android.Text.HtmlSpanned)?.Links;
+        }
+
+        /// <summary>The links of the text last set from HTML.</summary>
+        private System.Collections.Generic.List<(string Url, int Start, int End)> links;
+
+        /// <summary>A tap on a link of the text: with LinkMovementMethod the URL is viewed, as URLSpan.onClick does.</summary>
+        internal string FollowLink(string url)
+        {
+            if (links == null || !links.Exists(l => l.Url == url))
+            {
+                return "error: the text shows no link to " + url;
+            }
+            if (!(MovementMethod is Android.Text.Method.LinkMovementMethod))
+            {
+                return "error: the links of this text do not take taps";
+            }
+            Context.StartActivity(new Intent(Intent.ActionView, Android.Net.Uri.Parse(url)));
+            return "ok";
         }
 
         public void SetText(int resid)

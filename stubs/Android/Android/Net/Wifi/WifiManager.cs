@@ -18,6 +18,8 @@ namespace Android.Net.Wifi
         private readonly List<WifiConfiguration> saved = new List<WifiConfiguration>();
         private readonly List<WifiNetworkSuggestion> suggestions = new List<WifiNetworkSuggestion>();
         private int nextNetworkId;
+        /// <summary>Ids of the networks the user saved (the settings screen), not the app.</summary>
+        private readonly HashSet<int> userSaved = new HashSet<int>();
 
         internal WifiManager()
         {
@@ -108,6 +110,7 @@ namespace Android.Net.Wifi
             }
         }
 
+        /// <summary>Removes a saved network; from API 23 only one the app itself added.</summary>
         public bool RemoveNetwork(int netId)
         {
             if (!Legacy)
@@ -118,7 +121,7 @@ namespace Android.Net.Wifi
             lock (sync)
             {
                 removed = saved.FirstOrDefault(c => c.NetworkId == netId);
-                if (removed == null)
+                if (removed == null || (DeviceState.Sdk >= 23 && userSaved.Contains(netId)))
                 {
                     return false;
                 }
@@ -315,6 +318,7 @@ namespace Android.Net.Wifi
                     config.AllowedKeyManagement.Set((int)KeyManagementType.WpaEap);
                     config.AllowedKeyManagement.Set((int)KeyManagementType.Ieee8021x);
                 }
+                userSaved.Add(nextNetworkId);
                 saved.Add(config.CopyWithId(nextNetworkId++));
                 return 0;
             }
