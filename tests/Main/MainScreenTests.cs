@@ -303,6 +303,13 @@ namespace MIRINOR.Tests
             Device.Back();
             Device.AnswerDialog("Yes");
             Assert.Null(Device.CurrentActivity);
+
+            // Opened offline on the list, Back asks to exit there.
+            Device.Set("connected", "none");
+            session.Relaunch();
+            Assert.IsType<HotspotListFrag>(Current());
+            Device.Back();
+            Assert.Contains("message=\"Do you want to exit?\"", Device.Dump());
         }
 
         [Fact]
