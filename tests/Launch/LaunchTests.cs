@@ -14,36 +14,13 @@ namespace MIRINOR.Tests
 {
     public sealed class LaunchTests : IDisposable
     {
-        string contentDir;
+        readonly ServerContent content = new ServerContent();
 
-        /// <summary>
-        /// A server content folder like the shipped one, whose app.json offers
-        /// <paramref name="appVersion"/> for Android with the given force flag.
-        /// </summary>
+        /// <summary>The server's content folder, offering <paramref name="appVersion"/> for Android.</summary>
         string Content(string appVersion, bool force)
         {
-            contentDir = Path.Combine(Path.GetTempPath(), "mirinor-launch-" + Guid.NewGuid().ToString("N"));
-            string shipped = Path.Combine(AppContext.BaseDirectory, "Content");
-            Directory.CreateDirectory(Path.Combine(contentDir, "images"));
-            File.Copy(Path.Combine(shipped, "data.txt"), Path.Combine(contentDir, "data.txt"));
-            foreach (var image in Directory.GetFiles(Path.Combine(shipped, "images")))
-            {
-                File.Copy(image, Path.Combine(contentDir, "images", Path.GetFileName(image)));
-            }
-            File.WriteAllText(Path.Combine(contentDir, "app.json"),
-                "{ \"android\": { \"version\": \"" + appVersion + "\", \"force\": " + (force ? "true" : "false")
-                + ", \"url\": \"https://play.google.com/store/apps/details?id=mirinor.droid\" } }");
-            return contentDir;
-        }
-
-        /// <summary>Sets the server package's version (the content a server update brings).</summary>
-        void ServerPackageVersion(string version)
-        {
-            string path = Path.Combine(contentDir, "data.txt");
-            string text = File.ReadAllText(path);
-            int at = text.IndexOf("\"version\"", StringComparison.Ordinal);
-            int start = text.IndexOf('"', text.IndexOf(':', at)) + 1;
-            File.WriteAllText(path, text.Substring(0, start) + version + text.Substring(text.IndexOf('"', start)));
+            content.OfferApp(appVersion, force);
+            return content.Dir;
         }
 
         /// <summary>Puts content of an older version in place, as an earlier app version left it.</summary>
@@ -114,7 +91,7 @@ namespace MIRINOR.Tests
             using var session = new AppSession(contentDir: Content("99.0.0", force: false));
             session.CompleteSetupWithoutRegistration();
             PreferenceHelper.AddOrUpdateValue("autoupdate", true);
-            ServerPackageVersion("7.0");
+            content.PackageVersion("7.0");
             session.Relaunch();
 
             Assert.IsType<NewVersionView>(Device.CurrentActivity);
@@ -174,10 +151,7 @@ namespace MIRINOR.Tests
 
         public void Dispose()
         {
-            if (contentDir != null)
-            {
-                Directory.Delete(contentDir, true);
-            }
+            content.Dispose();
         }
     }
 }

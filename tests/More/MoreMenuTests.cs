@@ -18,40 +18,20 @@ namespace MIRINOR.Tests
 {
     public sealed class MoreMenuTests : IDisposable
     {
-        readonly string contentDir = Path.Combine(Path.GetTempPath(), "mirinor-more-" + Guid.NewGuid().ToString("N"));
+        readonly ServerContent content = new ServerContent();
         readonly AppSession session;
 
         /// <summary>Setup done, against a server with its own copy of the shipped content.</summary>
         public MoreMenuTests()
         {
-            string shipped = Path.Combine(AppContext.BaseDirectory, "Content");
-            Directory.CreateDirectory(Path.Combine(contentDir, "images"));
-            foreach (var file in new[] { "data.txt", "app.json" })
-            {
-                File.Copy(Path.Combine(shipped, file), Path.Combine(contentDir, file));
-            }
-            foreach (var image in Directory.GetFiles(Path.Combine(shipped, "images")))
-            {
-                File.Copy(image, Path.Combine(contentDir, "images", Path.GetFileName(image)));
-            }
-            session = new AppSession(contentDir: contentDir);
+            session = new AppSession(contentDir: content.Dir);
             session.CompleteSetupWithoutRegistration();
         }
 
         public void Dispose()
         {
             session.Dispose();
-            Directory.Delete(contentDir, true);
-        }
-
-        /// <summary>Puts a package of <paramref name="version"/> on the server (new content).</summary>
-        void ServerPackageVersion(string version)
-        {
-            string path = Path.Combine(contentDir, "data.txt");
-            string text = File.ReadAllText(path);
-            int at = text.IndexOf("\"version\"", StringComparison.Ordinal);
-            int start = text.IndexOf('"', text.IndexOf(':', at)) + 1;
-            File.WriteAllText(path, text.Substring(0, start) + version + text.Substring(text.IndexOf('"', start)));
+            content.Dispose();
         }
 
         /// <summary>Opens row <paramref name="row"/> of the More menu.</summary>
@@ -87,7 +67,7 @@ namespace MIRINOR.Tests
         [Fact]
         public void UpdateContentDownloadsNewContentShowsLastUpdatedAndKeepsTheAutoUpdateToggle()
         {
-            ServerPackageVersion("9.1");
+            content.PackageVersion("9.1");
             OpenMoreRow(1);
             Assert.Equal("New Content Available!", Text("update_available_text"));
             Assert.True(Device.FindView("update_available_updateBtn").Enabled);
@@ -116,7 +96,7 @@ namespace MIRINOR.Tests
         [Fact]
         public void UpdateOffWiFiWarnsOfMobileDataAndCancelDownloadsNothing()
         {
-            ServerPackageVersion("9.2");
+            content.PackageVersion("9.2");
             DeviceState.Set("sim", "sg");
             DeviceState.Set("connected", "mobile");
             string before = UpgradeManager.GetVersion().version;
@@ -133,7 +113,7 @@ namespace MIRINOR.Tests
         [Fact]
         public async System.Threading.Tasks.Task UpdateWithTheServerDownOffersRetryAndProceedKeepingTheContent()
         {
-            ServerPackageVersion("9.3");
+            content.PackageVersion("9.3");
             string before = UpgradeManager.GetVersion().version;
             OpenMoreRow(1);
             await session.Server.StopAsync();
