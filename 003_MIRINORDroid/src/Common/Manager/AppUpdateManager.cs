@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using MIRINOR.Common.Enums;
+using MIRINOR.Common.Helpers;
 using MIRINOR.Common.Service;
 using Newtonsoft.Json.Linq;
 
@@ -36,7 +37,7 @@ namespace MIRINOR.Common.Manager
             {
                 return false;
             }
-            return CompareVersions(store.version, currentVersionName) > 0;
+            return VersionHelper.MakeVersion(store.version).CompareTo(VersionHelper.MakeVersion(currentVersionName)) > 0;
         }
 
         /// <summary>The store's force flag for <paramref name="os"/>; false when the server cannot be reached.</summary>
@@ -87,37 +88,6 @@ namespace MIRINOR.Common.Manager
                 answers[os] = store;
                 return store;
             }
-        }
-
-        /// <summary>
-        /// Compares dotted versions part by part as numbers ("1.10" is newer than "1.9"); a part
-        /// that is not a number is compared as text.
-        /// </summary>
-        static int CompareVersions(string a, string b)
-        {
-            string[] pa = (a ?? "").Trim().Split('.');
-            string[] pb = (b ?? "").Trim().Split('.');
-            int n = Math.Max(pa.Length, pb.Length);
-            for (int i = 0; i < n; i++)
-            {
-                string sa = i < pa.Length ? pa[i] : "0";
-                string sb = i < pb.Length ? pb[i] : "0";
-                long na, nb;
-                int c;
-                if (long.TryParse(sa, out na) && long.TryParse(sb, out nb))
-                {
-                    c = na.CompareTo(nb);
-                }
-                else
-                {
-                    c = string.CompareOrdinal(sa, sb);
-                }
-                if (c != 0)
-                {
-                    return c;
-                }
-            }
-            return 0;
         }
     }
 }
