@@ -10,7 +10,6 @@ using MIRINOR.Common.Model;
 using MultieplatformApp;
 using Snowplow.Tracker;
 using Snowplow.Tracker.Endpoints;
-using Snowplow.Tracker.Models.Adapters;
 using Snowplow.Tracker.Models.Events;
 using System.Collections.Generic;
 using MIRINOR.Droid.Helper;

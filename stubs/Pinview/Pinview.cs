@@ -52,9 +52,7 @@ namespace Com.Goodiebag.Pinview
         public int PinLength { get; }
 
         /// <summary>
-        /// The digits entered so far, in field order. Setting it fills the fields from the first
-        /// (characters that are not digits are skipped, extra digits are dropped) and empties the
-        /// rest; when that fills every field, the listener is told with fromUser false.
+        /// The digits entered so far, in field order.
         /// </summary>
         public string Value
         {
@@ -66,26 +64,6 @@ namespace Com.Goodiebag.Pinview
                     sb.Append(digitField.Text);
                 }
                 return sb.ToString();
-            }
-            set
-            {
-                var digits = (value ?? "").Where(char.IsDigit).Take(PinLength).ToArray();
-                updating = true;
-                try
-                {
-                    for (int i = 0; i < fields.Count; i++)
-                    {
-                        fields[i].Text = i < digits.Length ? digits[i].ToString() : "";
-                    }
-                }
-                finally
-                {
-                    updating = false;
-                }
-                if (IsComplete)
-                {
-                    listener?.OnDataEntered(this, false);
-                }
             }
         }
 

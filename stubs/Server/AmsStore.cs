@@ -23,15 +23,6 @@ namespace MIRINOR.Server
         public const int NOT_REGISTERED = 404;
         public const int DETAILS_MISMATCH = 409;
 
-        /// <summary>One SMS sent.</summary>
-        public class Sms
-        {
-            public string mobile;
-            public string text;
-            public string otp;
-            public DateTime time;
-        }
-
         class User
         {
             public string Mobile;
@@ -48,7 +39,6 @@ namespace MIRINOR.Server
 
         readonly object sync = new object();
         readonly Dictionary<string, User> users = new Dictionary<string, User>();
-        readonly List<Sms> sms = new List<Sms>();
         readonly TextWriter log;
 
         /// <param name="log">Where the SMS lines go ("SMS to 65-91234567: 123456").</param>
@@ -174,41 +164,6 @@ namespace MIRINOR.Server
             }
         }
 
-        /// <summary>The state of one registration, for tests; null if the number is not registered.</summary>
-        public Dictionary<string, object> Describe(string mobile)
-        {
-            string number = NormaliseMobile(mobile);
-            lock (sync)
-            {
-                User user;
-                if (number == null || !users.TryGetValue(number, out user))
-                {
-                    return null;
-                }
-                return new Dictionary<string, object>
-                {
-                    ["mobile"] = user.Mobile,
-                    ["provider"] = user.Provider,
-                    ["dob"] = user.Dob,
-                    ["nric"] = user.Nric,
-                    ["otp"] = user.Otp,
-                    ["otpUsed"] = user.OtpUsed,
-                    ["successcode"] = user.SuccessCode,
-                    ["userid"] = user.UserId,
-                    ["password"] = user.Password,
-                };
-            }
-        }
-
-        /// <summary>Every SMS sent so far, oldest first.</summary>
-        public List<Sms> GetSms()
-        {
-            lock (sync)
-            {
-                return new List<Sms>(sms);
-            }
-        }
-
         public int UserCount
         {
             get
@@ -252,7 +207,6 @@ namespace MIRINOR.Server
             user.OtpUsed = false;
             user.SuccessCode = Convert.ToHexString(RandomNumberGenerator.GetBytes(16)).ToLowerInvariant();
             string line = "SMS to " + user.Mobile + ": " + user.Otp;
-            sms.Add(new Sms { mobile = user.Mobile, text = line, otp = user.Otp, time = DateTime.UtcNow });
             log.WriteLine(line);
             log.Flush();
         }

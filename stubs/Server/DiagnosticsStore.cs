@@ -40,16 +40,5 @@ namespace MIRINOR.Server
                 return all;
             }
         }
-
-        public int Count
-        {
-            get
-            {
-                lock (sync)
-                {
-                    return items.Count;
-                }
-            }
-        }
     }
 }

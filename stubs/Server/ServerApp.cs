@@ -22,7 +22,7 @@ namespace MIRINOR.Server
     /// (default <see cref="DefaultUrl"/>) and <c>--content DIR</c> (the content folder, by default
     /// Content beside the program).
     /// Tests build it in process, start it on a free port (<c>--urls http://127.0.0.1:0</c>) and
-    /// read the OTPs from <see cref="AmsStore"/> (or GET api/test/otp?mobile=).
+    /// read the OTPs from <see cref="AmsStore"/>.
     /// </summary>
     public static class ServerApp
     {
@@ -58,7 +58,6 @@ namespace MIRINOR.Server
             MapAms(app);
             MapContent(app);
             MapDiagnostics(app);
-            MapTest(app);
             return app;
         }
 
@@ -163,32 +162,6 @@ namespace MIRINOR.Server
 
             app.MapPost("api/diagnostics", (JsonObject body, HttpContext context, DiagnosticsStore store) =>
                 Results.Json(new JsonObject { ["count"] = store.Add(body, RemoteIp(context)) }));
-        }
-
-        /// <summary>What tests read: the OTP sent, the SMS log, a registration, the diagnostics stored.</summary>
-        static void MapTest(WebApplication app)
-        {
-            app.MapGet("api/test/otp", (string mobile, AmsStore ams) =>
-            {
-                string otp = ams.GetOtp(mobile);
-                return otp == null ? Results.NotFound() : Results.Json(new JsonObject { ["mobile"] = AmsStore.NormaliseMobile(mobile), ["otp"] = otp });
-            });
-
-            app.MapGet("api/test/sms", (AmsStore ams) => Results.Json(ams.GetSms().Select(s => new JsonObject
-            {
-                ["mobile"] = s.mobile,
-                ["otp"] = s.otp,
-                ["text"] = s.text,
-                ["time"] = s.time.ToString("o"),
-            }).ToList()));
-
-            app.MapGet("api/test/registration", (string mobile, AmsStore ams) =>
-            {
-                var registration = ams.Describe(mobile);
-                return registration == null ? Results.NotFound() : Results.Json(registration);
-            });
-
-            app.MapGet("api/test/diagnostics", (DiagnosticsStore store) => Results.Json(store.GetAll()));
         }
 
         /// <summary>

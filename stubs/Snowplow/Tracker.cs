@@ -4,14 +4,13 @@ using System.Collections.Generic;
 using System.Linq;
 using Snowplow.Tracker.Configuration;
 using Snowplow.Tracker.Endpoints;
-using Snowplow.Tracker.Models.Adapters;
 using Snowplow.Tracker.Models.Events;
 
 namespace Snowplow.Tracker
 {
     /// <summary>
-    /// The single tracker. Between Start and Stop it accepts events and keeps them, with the
-    /// payload each would be sent as, in the order tracked; nothing goes over the network.
+    /// The single tracker. Between Start and Stop it accepts events and keeps them in the order
+    /// tracked; nothing goes over the network.
     /// </summary>
     public class Tracker
     {
@@ -19,7 +18,6 @@ namespace Snowplow.Tracker
 
         private readonly object sync = new object();
         private readonly List<IEvent> events = new List<IEvent>();
-        private readonly List<Payload> payloads = new List<Payload>();
 
         private Tracker()
         {
@@ -29,22 +27,6 @@ namespace Snowplow.Tracker
 
         public bool Started { get; private set; }
 
-        public SnowplowHttpCollectorEndpoint Endpoint { get; private set; }
-
-        public TrackerConfiguration Configuration { get; private set; }
-
-        /// <summary>Every event tracked, oldest first.</summary>
-        public IReadOnlyList<IEvent> TrackedEvents
-        {
-            get
-            {
-                lock (sync)
-                {
-                    return events.ToList();
-                }
-            }
-        }
-
         /// <summary>The screen views tracked, oldest first.</summary>
         public IReadOnlyList<ScreenView> ScreenViews
         {
@@ -53,18 +35,6 @@ namespace Snowplow.Tracker
                 lock (sync)
                 {
                     return events.OfType<ScreenView>().ToList();
-                }
-            }
-        }
-
-        /// <summary>The payloads of the tracked events, in the same order as TrackedEvents.</summary>
-        public IReadOnlyList<Payload> Payloads
-        {
-            get
-            {
-                lock (sync)
-                {
-                    return payloads.ToList();
                 }
             }
         }
@@ -89,10 +59,7 @@ namespace Snowplow.Tracker
                 {
                     throw new InvalidOperationException("The tracker is already started.");
                 }
-                Endpoint = endpoint;
-                Configuration = configuration;
                 events.Clear();
-                payloads.Clear();
                 Started = true;
             }
         }
@@ -106,7 +73,7 @@ namespace Snowplow.Tracker
             }
         }
 
-        /// <summary>Keeps the event and its payload; an event tracked while stopped is an error.</summary>
+        /// <summary>Keeps the event; an event tracked while stopped is an error.</summary>
         public void Track(IEvent newEvent)
         {
             if (newEvent == null)
@@ -119,13 +86,7 @@ namespace Snowplow.Tracker
                 {
                     throw new InvalidOperationException("The tracker is not started.");
                 }
-                var payload = newEvent.GetPayload();
-                payload.Add("tna", Configuration.TrackerNamespace);
-                payload.Add("aid", Configuration.AppId);
-                payload.Add("ua", Configuration.UserAgent);
-                payload.Add("p", "mob");
                 events.Add(newEvent);
-                payloads.Add(payload);
             }
         }
     }

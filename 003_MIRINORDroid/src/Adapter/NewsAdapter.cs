@@ -21,8 +21,6 @@ namespace MIRINOR.Droid.Adapter
     /// </summary>
     public class NewsAdapter : global::AndroidX.RecyclerView.Widget.RecyclerView.Adapter
     {
-        private const string FallbackImage = "nonews.png";
-
         readonly Context context;
         readonly List<NewsItem> news;
         ClickListener clickListener;
@@ -112,7 +110,7 @@ namespace MIRINOR.Droid.Adapter
             {
                 candidates.Add(System.IO.Path.Combine(basePath, imageurl));
             }
-            candidates.Add(System.IO.Path.Combine(basePath, FallbackImage));
+            candidates.Add(System.IO.Path.Combine(basePath, ContentStore.NoNewsImageFileName));
 
             foreach (var path in candidates)
             {

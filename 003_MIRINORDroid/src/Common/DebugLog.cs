@@ -18,18 +18,16 @@ namespace MIRINOR.Common
         internal const string LogFileExtension = "txt";
 
         static readonly object sync = new object();
-        static IDebugLog platformLogger;
         static DebugLogLevel minimumLevel = DebugLogLevel.Verbose;
 
         /// <summary>
-        /// Registers the platform logger and the lowest level that is written. When
+        /// Sets the lowest level that is written. When
         /// <paramref name="logToFile"/> is true the logger redirects Console into its log file.
         /// </summary>
         public static void Init(IDebugLog logger, bool logToFile, DebugLogLevel level)
         {
             lock (sync)
             {
-                platformLogger = logger;
                 minimumLevel = level;
                 if (logToFile && logger != null)
                 {
@@ -61,32 +59,20 @@ namespace MIRINOR.Common
         /// </summary>
         public static void Log(bool entering, object caller, string methodName = null, DebugLogLevel level = DebugLogLevel.Normal, bool showThread = false)
         {
-            string name = CallerName(caller);
-            if (!string.IsNullOrEmpty(methodName))
-            {
-                name += "." + methodName;
-            }
-            Write(level, (entering ? "+ " : "- ") + name, showThread);
+            Write(level, (entering ? "+ " : "- ") + CallerName(caller, methodName), showThread);
         }
 
         /// <summary>Logs a message on behalf of a method of <paramref name="caller"/>.</summary>
         public static void Log(object caller, string methodName, string message, DebugLogLevel level, bool showThread)
         {
-            string name = CallerName(caller);
-            if (!string.IsNullOrEmpty(methodName))
-            {
-                name += "." + methodName;
-            }
-            Write(level, name + ": " + message, showThread);
+            Write(level, CallerName(caller, methodName) + ": " + message, showThread);
         }
 
-        static string CallerName(object caller)
+        /// <summary>"Type.Method" of the caller, or the type alone without a method name.</summary>
+        static string CallerName(object caller, string methodName)
         {
-            if (caller == null)
-            {
-                return "(null)";
-            }
-            return caller is Type t ? t.Name : caller.GetType().Name;
+            string name = caller == null ? "(null)" : caller is Type t ? t.Name : caller.GetType().Name;
+            return string.IsNullOrEmpty(methodName) ? name : name + "." + methodName;
         }
 
         /// <summary>Ranks the levels so that the two spellings of one level weigh the same.</summary>

@@ -17,17 +17,9 @@ namespace MIRINOR.Common.Enums
         ContactUs,
         TermsOfUse,
         PrivacyPolicy,
-        WifiTest,
-        DiagnosticsFrag,
-        SBSUB,
         WiFiEarnUpdates,
         Surveys,
         HowItWorks,
-        Settings,
-        Help,
-        About,
-        Privacy,
-        OpenSource,
-        RetrieveAppId
+        Settings
     }
 }

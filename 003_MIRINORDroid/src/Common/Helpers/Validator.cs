@@ -138,7 +138,8 @@ namespace MIRINOR.Common.Helpers
             return true;
         }
 
-        static bool IsDigits(string text)
+        /// <summary>True when <paramref name="text"/> holds only the digits 0-9.</summary>
+        internal static bool IsDigits(string text)
         {
             foreach (char c in text)
             {

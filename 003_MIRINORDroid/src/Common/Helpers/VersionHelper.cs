@@ -39,6 +39,12 @@ namespace MIRINOR.Common.Helpers
             }
         }
 
+        /// <summary>True when <paramref name="candidate"/> is a later version than <paramref name="current"/>.</summary>
+        public static bool IsNewer(string candidate, string current)
+        {
+            return MakeVersion(candidate).CompareTo(MakeVersion(current)) > 0;
+        }
+
         /// <summary>The first run of digits in <paramref name="part"/>, or 0 when it has none.</summary>
         static int LeadingNumber(string part)
         {

@@ -37,7 +37,7 @@ namespace MIRINOR.Common.Manager
             {
                 return false;
             }
-            return VersionHelper.MakeVersion(store.version).CompareTo(VersionHelper.MakeVersion(currentVersionName)) > 0;
+            return VersionHelper.IsNewer(store.version, currentVersionName);
         }
 
         /// <summary>The store's force flag for <paramref name="os"/>; false when the server cannot be reached.</summary>

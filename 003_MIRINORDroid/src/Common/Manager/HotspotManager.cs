@@ -76,6 +76,7 @@ namespace MIRINOR.Common.Manager
         /// <summary>The groups at exactly the point (<paramref name="lat"/>, <paramref name="lon"/>), e.g. one map marker.</summary>
         public static List<HotspotGroupItem> GetAdHocGroups(decimal lat, decimal lon)
         {
+            hasRange = false;
             return BuildGroups(ContentStore.Current().hotspots.Where(h => h.lat == lat && h.lon == lon));
         }
 

@@ -2,8 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Globalization;
 using System.IO;
-using System.Net.Http;
-using System.Threading.Tasks;
 using MIRINOR.Common.Helpers;
 using MIRINOR.Common.Model;
 using MIRINOR.Common.Portable;
@@ -29,8 +27,6 @@ namespace MIRINOR.Common.Manager
 
         /// <summary>Requests give up after this long, so an unreachable server fails fast.</summary>
         static readonly TimeSpan RequestTimeout = TimeSpan.FromSeconds(5);
-
-        static readonly HttpClient http = new HttpClient { Timeout = RequestTimeout };
 
         static volatile bool encrypted;
 
@@ -95,7 +91,7 @@ namespace MIRINOR.Common.Manager
         /// is then needed when <paramref name="autoUpdate"/> is on or the system has not been
         /// prepared yet (preference "preparedsystem" unset, i.e. during first setup): a newer server
         /// package is downloaded and installed. Returns false when the server is needed and cannot
-        /// be reached or its package cannot be installed; otherwise true.
+        /// be reached or does not serve a readable package (see <see cref="Upgrade"/>); otherwise true.
         /// </summary>
         public static bool PrepareSystem(bool autoUpdate)
         {
@@ -122,7 +118,7 @@ namespace MIRINOR.Common.Manager
                 return false;
             }
             string serverVersion = FetchServerVersion();
-            return serverVersion != null && IsNewer(serverVersion, GetVersion().version);
+            return serverVersion != null && VersionHelper.IsNewer(serverVersion, GetVersion().version);
         }
 
         /// <summary>
@@ -139,11 +135,11 @@ namespace MIRINOR.Common.Manager
             {
                 return false;
             }
-            if (newerOnly && !IsNewer(serverVersion, GetVersion().version))
+            if (newerOnly && !VersionHelper.IsNewer(serverVersion, GetVersion().version))
             {
                 return true;
             }
-            string json = Get("api/content/package");
+            string json = Get("api/content/package", ServiceHttp.GetString);
             if (json == null)
             {
                 return false;
@@ -189,7 +185,7 @@ namespace MIRINOR.Common.Manager
                     return false;
                 }
             }
-            string json = Get("api/content/package");
+            string json = Get("api/content/package", ServiceHttp.GetString);
             if (json == null)
             {
                 // The version answered a moment ago; a missing package now is the mismatch, unless
@@ -222,7 +218,7 @@ namespace MIRINOR.Common.Manager
         /// <summary>
         /// Downloads the image of each news item that is not in the base path yet from
         /// GET {base}api/news/image/{imageurl}. Items whose image cannot be had keep the fallback
-        /// image; when the server cannot be reached the rest are not tried.
+        /// image.
         /// </summary>
         public static void DownloadNews(List<NewsItem> news)
         {
@@ -243,42 +239,29 @@ namespace MIRINOR.Common.Manager
                 {
                     continue;
                 }
+                byte[] bytes = Get("api/news/image/" + Uri.EscapeDataString(name), ServiceHttp.GetBytes);
+                if (bytes == null)
+                {
+                    DebugLog.Log("UpgradeManager: no image " + name + " from the server", DebugLogLevel.WARNING);
+                    continue;
+                }
                 try
                 {
-                    using (var response = Send("api/news/image/" + Uri.EscapeDataString(name)))
-                    {
-                        if (!response.IsSuccessStatusCode)
-                        {
-                            DebugLog.Log("UpgradeManager: no image " + name + " on the server (" + (int)response.StatusCode + ")", DebugLogLevel.WARNING);
-                            continue;
-                        }
-                        byte[] bytes = response.Content.ReadAsByteArrayAsync().GetAwaiter().GetResult();
-                        string temp = target + ".tmp";
-                        File.WriteAllBytes(temp, bytes);
-                        File.Move(temp, target, true);
-                    }
+                    string temp = target + ".tmp";
+                    File.WriteAllBytes(temp, bytes);
+                    File.Move(temp, target, true);
                 }
                 catch (IOException e)
                 {
                     DebugLog.Log("UpgradeManager: news image " + name + " cannot be saved: " + e.Message, DebugLogLevel.Error);
                 }
-                catch (Exception e)
-                {
-                    DebugLog.Log("UpgradeManager: news images cannot be downloaded: " + e.Message, DebugLogLevel.Error);
-                    return;
-                }
             }
-        }
-
-        static bool IsNewer(string candidate, string current)
-        {
-            return VersionHelper.MakeVersion(candidate).CompareTo(VersionHelper.MakeVersion(current)) > 0;
         }
 
         /// <summary>The version the server announces, or null when it cannot be had.</summary>
         static string FetchServerVersion()
         {
-            string json = Get("api/content/version");
+            string json = Get("api/content/version", ServiceHttp.GetString);
             if (json == null)
             {
                 return null;
@@ -295,46 +278,16 @@ namespace MIRINOR.Common.Manager
             }
         }
 
-        /// <summary>The body of a successful GET of <paramref name="path"/>, or null.</summary>
-        static string Get(string path)
-        {
-            try
-            {
-                using (var response = Send(path))
-                {
-                    if (!response.IsSuccessStatusCode)
-                    {
-                        DebugLog.Log("UpgradeManager: GET " + path + " answered " + (int)response.StatusCode, DebugLogLevel.WARNING);
-                        return null;
-                    }
-                    return response.Content.ReadAsStringAsync().GetAwaiter().GetResult();
-                }
-            }
-            catch (Exception e)
-            {
-                DebugLog.Log("UpgradeManager: GET " + path + " failed: " + e.Message, DebugLogLevel.Error);
-                return null;
-            }
-        }
-
-        /// <summary>
-        /// Sends a GET to the server at ServiceSettings.BaseAddress. Without a network connection
-        /// on the device the server cannot be reached, as on a phone. It runs on the thread pool
-        /// so that a caller on the UI thread cannot deadlock on its synchronization context.
-        /// </summary>
-        static HttpResponseMessage Send(string path)
+        /// <summary>The body of a successful GET of <paramref name="path"/>, or null. Without a
+        /// network connection on the device the server cannot be reached, as on a phone.</summary>
+        static T Get<T>(string path, Func<string, TimeSpan, T> get) where T : class
         {
             if (!NetInfo.HasNetworkConnection)
             {
-                throw new HttpRequestException("The device has no network connection.");
+                DebugLog.Log("UpgradeManager: GET " + path + ": the device has no network connection", DebugLogLevel.WARNING);
+                return null;
             }
-            string baseAddress = ServiceSettings.BaseAddress;
-            if (!baseAddress.EndsWith("/"))
-            {
-                baseAddress += "/";
-            }
-            var uri = new Uri(new Uri(baseAddress), path);
-            return Task.Run(() => http.GetAsync(uri)).GetAwaiter().GetResult();
+            return get(path, RequestTimeout);
         }
     }
 }

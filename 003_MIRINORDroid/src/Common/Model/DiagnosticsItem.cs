@@ -54,7 +54,7 @@ namespace MIRINOR.Common.Model
 
         public string wan_ip;
         public string download_speed;
-        /// <summary>Round-trip result of the internet reachability test, e.g. "4 ms (4/4 replies)".</summary>
+        /// <summary>Round-trip result of the internet reachability test, e.g. "avg 4 ms (min 1, max 7; 4/4 replies)".</summary>
         public string ping_google;
         /// <summary>Round-trip result of the AMS reachability test.</summary>
         public string ping_ams;

@@ -92,6 +92,13 @@ namespace MIRINOR.Common.Service
         /// <summary>Blocking GET of a text body; null when the request fails or is refused.</summary>
         public static string GetString(string relativePath, TimeSpan timeout)
         {
+            byte[] body = GetBytes(relativePath, timeout);
+            return body == null ? null : Encoding.UTF8.GetString(body).TrimStart('\uFEFF');
+        }
+
+        /// <summary>Blocking GET of a body; null when the request fails or is refused.</summary>
+        public static byte[] GetBytes(string relativePath, TimeSpan timeout)
+        {
             try
             {
                 using (var cts = new CancellationTokenSource(timeout))
@@ -103,7 +110,12 @@ namespace MIRINOR.Common.Service
                         DebugLog.Log("ServiceHttp: GET " + relativePath + " answered " + (int)response.StatusCode, DebugLogLevel.Error);
                         return null;
                     }
-                    return ReadAll(response, cts.Token);
+                    using (Stream stream = response.Content.ReadAsStream(cts.Token))
+                    using (var body = new MemoryStream())
+                    {
+                        stream.CopyTo(body);
+                        return body.ToArray();
+                    }
                 }
             }
             catch (Exception e)

@@ -56,7 +56,7 @@ namespace MIRINOR.Common.Service
                 return AmsStatusCode.STR_INVALID_DOB;
             }
             string number = (mobile ?? "").Trim();
-            if (number.Length == 0 || !IsDigits(number))
+            if (number.Length == 0 || !Validator.IsDigits(number))
             {
                 return AmsStatusCode.STR_INVALID_MOBILE;
             }
@@ -230,18 +230,6 @@ namespace MIRINOR.Common.Service
                 text = text.Substring(3).Trim();
             }
             return text;
-        }
-
-        static bool IsDigits(string text)
-        {
-            foreach (char c in text)
-            {
-                if (c < '0' || c > '9')
-                {
-                    return false;
-                }
-            }
-            return true;
         }
     }
 }

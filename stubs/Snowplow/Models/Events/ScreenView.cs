@@ -2,7 +2,6 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using Snowplow.Tracker.Models.Adapters;
 using Snowplow.Tracker.Models.Contexts;
 
 namespace Snowplow.Tracker.Models.Events
@@ -10,19 +9,13 @@ namespace Snowplow.Tracker.Models.Events
     /// <summary>An event the tracker accepts.</summary>
     public interface IEvent
     {
-        /// <summary>The name/value pairs that would be sent for this event.</summary>
-        Payload GetPayload();
-
         IReadOnlyList<IContext> Contexts { get; }
     }
 
     /// <summary>A screen view, named by the screen, built with the Set methods and Build.</summary>
     public class ScreenView : IEvent
     {
-        public const string Schema = "iglu:com.snowplowanalytics.snowplow/screen_view/jsonschema/1-0-0";
-
         private readonly List<IContext> contexts = new List<IContext>();
-        private bool built;
 
         public string Name { get; private set; }
         public string Id { get; private set; }
@@ -62,28 +55,7 @@ namespace Snowplow.Tracker.Models.Events
                 throw new ArgumentException("A screen view needs a name or an id.");
             }
             Timestamp = DateTime.UtcNow;
-            built = true;
             return this;
-        }
-
-        public Payload GetPayload()
-        {
-            if (!built)
-            {
-                throw new InvalidOperationException("Build the screen view before tracking it.");
-            }
-            var payload = new Payload();
-            payload.Add("e", "ue");
-            payload.Add("ue_schema", Schema);
-            payload.Add("name", Name);
-            payload.Add("id", Id);
-            payload.Add("dtm", new DateTimeOffset(Timestamp).ToUnixTimeMilliseconds().ToString());
-            var schemas = contexts.Select(c => c.GetJson()?.Schema).Where(s => s != null).ToList();
-            if (schemas.Count > 0)
-            {
-                payload.Add("co_schemas", string.Join(",", schemas));
-            }
-            return payload;
         }
     }
 }
