@@ -15,7 +15,9 @@ namespace MIRINOR.Tests
             Assert.IsType<MIRINOR.Droid.Views.SetupView>(Device.CurrentActivity);
             var fragment = ((MIRINOR.Droid.Views.SetupView)Device.CurrentActivity).SupportFragmentManager.FindFragmentById(Resource.Id.setup_layout);
             Assert.IsType<MIRINOR.Droid.Views.SetupInfoFrag>(fragment);
-            Assert.Contains("#info_nextbtn text=\"Next\"", session.Dump());
+            string screen = session.Dump();
+            Assert.Contains("opened: SplashView -> SetupView", screen);
+            Assert.Contains("#info_nextbtn text=\"Next\"", screen);
         }
     }
 }

@@ -23,6 +23,10 @@ namespace AndroidHost
         internal static readonly List<Google.Android.Material.Snackbar.Snackbar> ShowingSnackbars = new List<Google.Android.Material.Snackbar.Snackbar>();
         internal static readonly List<(BroadcastReceiver Receiver, IntentFilter Filter, Context Context)> Receivers = new List<(BroadcastReceiver, IntentFilter, Context)>();
         private static int toastsDumped;
+
+        /// <summary>The activities opened, in order, with how many of them a dump has shown.</summary>
+        private static readonly List<string> Opened = new List<string>();
+        private static int openedDumped;
         private static int externalDumped;
         private static int errorsDumped;
 
@@ -181,6 +185,8 @@ namespace AndroidHost
                 Errors.Clear();
                 Receivers.Clear();
                 toastsDumped = 0;
+                Opened.Clear();
+                openedDumped = 0;
                 externalDumped = 0;
                 errorsDumped = 0;
             }

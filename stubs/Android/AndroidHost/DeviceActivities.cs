@@ -74,6 +74,10 @@ namespace AndroidHost
             {
                 Stack.Add(activity);
             }
+            lock (recordGate)
+            {
+                Opened.Add(activity.GetType().Name);
+            }
             activity.PerformCreate(null);
             if (!activity.IsFinishing)
             {

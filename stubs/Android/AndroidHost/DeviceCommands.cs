@@ -29,6 +29,11 @@ namespace AndroidHost
             sb.Append("activity: ").AppendLine(activity != null ? activity.GetType().Name : Crashed ? "(none: the app crashed)" : "(none: the app is closed)");
             lock (recordGate)
             {
+                if (Opened.Count > openedDumped)
+                {
+                    sb.Append("opened: ").AppendLine(string.Join(" -> ", Opened.Skip(openedDumped)));
+                    openedDumped = Opened.Count;
+                }
                 foreach (var t in Toasts.Skip(toastsDumped))
                 {
                     sb.Append("toast: ").AppendLine(Quote(t));
