@@ -230,8 +230,20 @@ namespace AndroidHost
                     }
                     view = FindInRow(idName, row.Value);
                 }
-                return view == null ? $"error: no view {idName} on screen" : TapView(view);
+                return view == null ? $"error: no view {idName} on screen" : BehindDialog(view) ?? TapView(view);
             });
+        }
+
+        /// <summary>As on Android, a dialog in front takes the touches: an error when
+        /// <paramref name="view"/> is not in it, else null.</summary>
+        private static string BehindDialog(View view)
+        {
+            var front = Dialogs.LastOrDefault();
+            if (front == null || (front.ContentView != null && front.ContentView.Descendants().Contains(view)))
+            {
+                return null;
+            }
+            return "error: the dialog in front takes the touch; answer it first";
         }
 
         /// <summary>Runs what the user does on the UI thread, then lets the device settle. An exception
@@ -333,6 +345,11 @@ namespace AndroidHost
                 if (!view.IsShownOnScreen() || !view.Enabled)
                 {
                     return "error: the field is not visible or disabled";
+                }
+                var behind = BehindDialog(view);
+                if (behind != null)
+                {
+                    return behind;
                 }
                 if (view.TypeByUser(text ?? ""))
                 {
