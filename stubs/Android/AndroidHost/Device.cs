@@ -247,7 +247,8 @@ namespace AndroidHost
         }
 
         /// <summary>Waits until the UI thread has nothing due, no queued background work or HTTP
-        /// request is pending, and a short quiet time passed with nothing run (at most maxMs).</summary>
+        /// request is pending, no progress dialog is in front, and a short quiet time passed with
+        /// nothing run (at most maxMs).</summary>
         public static void Settle(int quietMs = 150, int maxMs = 15000)
         {
             var u = ui;
@@ -258,11 +259,11 @@ namespace AndroidHost
             var watch = System.Diagnostics.Stopwatch.StartNew();
             while (watch.ElapsedMilliseconds < maxMs)
             {
-                if (u.IsIdle(quietMs) && ThreadPool.PendingWorkItemCount == 0 && !BackgroundBusy && NetworkWatch.InFlight <= 0)
+                if (u.IsIdle(quietMs) && ThreadPool.PendingWorkItemCount == 0 && !BackgroundBusy && NetworkWatch.InFlight <= 0 && !ProgressInFront)
                 {
                     long before = u.Executed;
                     Thread.Sleep(quietMs);
-                    if (u.Executed == before && u.IsIdle(0) && ThreadPool.PendingWorkItemCount == 0 && !BackgroundBusy && NetworkWatch.InFlight <= 0)
+                    if (u.Executed == before && u.IsIdle(0) && ThreadPool.PendingWorkItemCount == 0 && !BackgroundBusy && NetworkWatch.InFlight <= 0 && !ProgressInFront)
                     {
                         return;
                     }
@@ -273,6 +274,9 @@ namespace AndroidHost
                 }
             }
         }
+
+        /// <summary>A progress dialog in front: the app is working and the user waits for it.</summary>
+        private static bool ProgressInFront => Dialogs.LastOrDefault() is ProgressDialog;
 
         /// <summary>Lets the device run for <paramref name="ms"/> milliseconds, then settles.</summary>
         public static void Wait(int ms)
