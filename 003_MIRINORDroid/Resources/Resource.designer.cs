@@ -442,6 +442,18 @@ public partial class Resource
         // aapt resource value: 0x7F08006A
         public const int newCorner = 0x7F08006A;
 
+        // aapt resource value: 0x7F08009E
+        public const int news_date = 0x7F08009E;
+
+        // aapt resource value: 0x7F08009F
+        public const int news_image = 0x7F08009F;
+
+        // aapt resource value: 0x7F0800A0
+        public const int news_newmark = 0x7F0800A0;
+
+        // aapt resource value: 0x7F0800A1
+        public const int news_title = 0x7F0800A1;
+
         // aapt resource value: 0x7F08006B
         public const int newsDetailBack = 0x7F08006B;
 
@@ -486,6 +498,12 @@ public partial class Resource
 
         // aapt resource value: 0x7F080079
         public const int nvView = 0x7F080079;
+
+        // aapt resource value: 0x7F0800A2
+        public const int operator_logo = 0x7F0800A2;
+
+        // aapt resource value: 0x7F0800A3
+        public const int operator_name = 0x7F0800A3;
 
         // aapt resource value: 0x7F08007A
         public const int otpview = 0x7F08007A;
@@ -652,6 +670,12 @@ public partial class Resource
 
         // aapt resource value: 0x7F0B0010
         public const int listitem_hotspot = 0x7F0B0010;
+
+        // aapt resource value: 0x7F0B0027
+        public const int listitem_news = 0x7F0B0027;
+
+        // aapt resource value: 0x7F0B0028
+        public const int listitem_operator = 0x7F0B0028;
 
         // aapt resource value: 0x7F0B0011
         public const int main_dialog_tandc = 0x7F0B0011;

@@ -20,7 +20,6 @@ namespace MIRINOR.Droid.Adapter
     /// </summary>
     public class ESSAOperatorsAdapter : global::AndroidX.RecyclerView.Widget.RecyclerView.Adapter
     {
-        readonly Context context;
         readonly List<ESSAOperatorsItem> operators;
 
         /// <summary>Decoded logos by operator name; each image string is decoded once.</summary>
@@ -28,7 +27,6 @@ namespace MIRINOR.Droid.Adapter
 
         public ESSAOperatorsAdapter(Context ctx, List<ESSAOperatorsItem> items)
         {
-            this.context = ctx;
             this.operators = items ?? new List<ESSAOperatorsItem>();
         }
 
@@ -46,14 +44,10 @@ namespace MIRINOR.Droid.Adapter
         public override RecyclerView.ViewHolder OnCreateViewHolder(ViewGroup parent, int viewType)
         {
             DebugLog.Log(true, this, "OnCreateViewHolder", DebugLogLevel.DEBUG, true);
-            // The row is built here: there is no row layout. Logo first, then the name.
-            var ctx = parent?.Context ?? context;
-            var row = new LinearLayout(ctx);
-            var logo = new ImageView(ctx);
-            var name = new TextView(ctx);
-            row.AddView(logo);
-            row.AddView(name);
-            var holder = new OperatorViewHolder(row, this, logo, name);
+            var view = LayoutInflater.From(parent.Context).
+                Inflate(Resource.Layout.listitem_operator, parent, false);
+
+            var holder = new OperatorViewHolder(view, this);
             DebugLog.Log(false, this, "OnCreateViewHolder", DebugLogLevel.DEBUG, true);
             return holder;
         }
@@ -121,12 +115,12 @@ namespace MIRINOR.Droid.Adapter
             public ImageView Logo { get; }
             public TextView Name { get; }
 
-            public OperatorViewHolder(View view, ESSAOperatorsAdapter adapter, ImageView logo, TextView name) : base(view)
+            public OperatorViewHolder(View view, ESSAOperatorsAdapter adapter) : base(view)
             {
                 this.adapter = adapter;
                 Row = view;
-                Logo = logo;
-                Name = name;
+                Logo = view.FindViewById<ImageView>(Resource.Id.operator_logo);
+                Name = view.FindViewById<TextView>(Resource.Id.operator_name);
                 view.SetOnClickListener(this);
             }
 

@@ -21,7 +21,6 @@ namespace MIRINOR.Droid.Adapter
     /// </summary>
     public class NewsAdapter : global::AndroidX.RecyclerView.Widget.RecyclerView.Adapter
     {
-        readonly Context context;
         readonly List<NewsItem> news;
         ClickListener clickListener;
 
@@ -32,7 +31,6 @@ namespace MIRINOR.Droid.Adapter
 
         public NewsAdapter(Context ctx, List<NewsItem> items)
         {
-            this.context = ctx;
             this.news = items ?? new List<NewsItem>();
         }
 
@@ -52,21 +50,10 @@ namespace MIRINOR.Droid.Adapter
         public override RecyclerView.ViewHolder OnCreateViewHolder(ViewGroup parent, int viewType)
         {
             DebugLog.Log(true, this, "OnCreateViewHolder", DebugLogLevel.DEBUG, true);
-            // The row is built here: there is no row layout. Image and "new" mark come first, then
-            // the title and the date.
-            var ctx = parent?.Context ?? context;
-            var row = new LinearLayout(ctx);
-            var image = new ImageView(ctx);
-            var newMark = new ImageView(ctx);
-            var title = new TextView(ctx);
-            var date = new TextView(ctx);
-            newMark.SetImageResource(Resource.Drawable.newupdates);
-            newMark.ContentDescription = "New";
-            row.AddView(image);
-            row.AddView(newMark);
-            row.AddView(title);
-            row.AddView(date);
-            var holder = new NewsViewHolder(row, this, image, newMark, title, date);
+            var view = LayoutInflater.From(parent.Context).
+                Inflate(Resource.Layout.listitem_news, parent, false);
+
+            var holder = new NewsViewHolder(view, this);
             DebugLog.Log(false, this, "OnCreateViewHolder", DebugLogLevel.DEBUG, true);
             return holder;
         }
@@ -151,13 +138,13 @@ namespace MIRINOR.Droid.Adapter
             public TextView Title { get; }
             public TextView Date { get; }
 
-            public NewsViewHolder(View view, NewsAdapter adapter, ImageView image, ImageView newMark, TextView title, TextView date) : base(view)
+            public NewsViewHolder(View view, NewsAdapter adapter) : base(view)
             {
                 this.adapter = adapter;
-                Image = image;
-                NewMark = newMark;
-                Title = title;
-                Date = date;
+                Image = view.FindViewById<ImageView>(Resource.Id.news_image);
+                NewMark = view.FindViewById<ImageView>(Resource.Id.news_newmark);
+                Title = view.FindViewById<TextView>(Resource.Id.news_title);
+                Date = view.FindViewById<TextView>(Resource.Id.news_date);
                 view.SetOnClickListener(this);
             }
 
