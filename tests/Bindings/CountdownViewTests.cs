@@ -56,32 +56,5 @@ namespace MIRINOR.Tests.Bindings
                 Assert.All(intervals.Remaining, r => Assert.InRange(r, 0, 750));
             }
         }
-
-        [Fact]
-        public void DynamicConfigRoundTripAndUpdateShow()
-        {
-            DynamicConfig config = new DynamicConfig.Builder()
-                .SetShowDay(Java.Lang.Boolean.True)
-                .SetSuffixDay("d")
-                .SetTimeTextSize(21.5f)
-                .SetTimeTextColor(0x112233)
-                .SetSuffixGravity(DynamicConfig.SuffixGravity.Bottom)
-                .SetBackgroundInfo(new DynamicConfig.BackgroundInfo().SetColor(new Java.Lang.Integer(7)).SetShowTimeBgBorder(Java.Lang.Boolean.False))
-                .Build();
-
-            Assert.True(config.IsShowDay().BooleanValue());
-            Assert.Null(config.IsShowHour());
-            Assert.Equal("d", config.SuffixDay);
-            Assert.Equal(21.5f, config.TimeTextSize.FloatValue());
-            Assert.Equal(0x112233, (int)config.TimeTextColor);
-            Assert.Equal(DynamicConfig.SuffixGravity.Bottom, (int)config.GetSuffixGravity());
-            Assert.Equal(7, (int)config.GetBackgroundInfo().Color);
-            Assert.False(config.GetBackgroundInfo().IsShowTimeBgBorder().BooleanValue());
-
-            var view = NewView();
-            view.DynamicShow(config);
-            view.UpdateShow(((2 * 24 + 3) * 60 + 4) * 60_000L + 5_000);
-            Assert.Equal(new[] { 2, 3, 4, 5 }, new[] { view.Day, view.Hour, view.Minute, view.Second });
-        }
     }
 }

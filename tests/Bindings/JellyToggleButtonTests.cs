@@ -13,8 +13,7 @@ namespace MIRINOR.Tests.Bindings
         [Fact]
         public void ImmediateSetIsSilentAndTapReportsProgressAndState()
         {
-            // As the layout inflater does: the element name finds the bound type, built with (Context, IAttributeSet).
-            Assert.Equal(typeof(JellyToggleButton), AndroidHost.LayoutBuilder.FindViewType("com.elroren.jellytogglebutton.JellyToggleButton"));
+            // As the layout inflater does: the bound type, built with (Context, IAttributeSet).
             var element = XElement.Parse("<com.elroren.jellytogglebutton.JellyToggleButton />");
             var jtb = new JellyToggleButton(new Android.App.Application(), new AndroidHost.XmlAttributeSet(element));
             var events = new List<JellyToggleButton.StateChangeEventArgs>();

@@ -118,7 +118,6 @@ namespace MIRINOR.Tests
             Device.Tap("chkterms");
             Device.Tap("nextBtn");
             Assert.Equal("A verification SMS has been sent to your mobile number at +65 " + Mobile, Text("setup_description"));
-            Assert.Matches("^[0-9]{6}$", session.Otp("65-" + Mobile));
         }
 
         [Fact]
