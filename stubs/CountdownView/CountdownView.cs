@@ -41,7 +41,6 @@ namespace JavaLibraries.Countdownview
         int hour;
         int minute;
         int second;
-        int millisecond;
 
         public CountdownView(Context context)
             : this(context, null)
@@ -150,7 +149,7 @@ namespace JavaLibraries.Countdownview
             lock (sync)
             {
                 remainTime = 0;
-                day = hour = minute = second = millisecond = 0;
+                day = hour = minute = second = 0;
             }
         }
 
@@ -185,7 +184,6 @@ namespace JavaLibraries.Countdownview
                 minute = (int)(rest / Minute);
                 rest -= minute * Minute;
                 second = (int)(rest / Second);
-                millisecond = (int)(rest - second * Second);
                 if (intervalListener != null && interval > 0)
                 {
                     if (previousIntervalTime == 0)

@@ -12,10 +12,10 @@ namespace JavaLibraries.Jellytogglebutton
 {
     /// <summary>The Java side of the jelly switch. Checked is the right side; the checked state is
     /// the bound CompoundButton's own. A change with animation moves the thumb (progress 0 = left
-    /// to 1 = right) over Duration ms through the ease curve, reporting (progress, LEFT_TO_RIGHT
-    /// or RIGHT_TO_LEFT) on the way and (1, RIGHT) or (0, LEFT) at the end; an immediate change
-    /// reports only the end. Frames run on the SynchronizationContext of the caller (the device's
-    /// UI thread), else on a timer thread.</summary>
+    /// to 1 = right) over Duration ms, the progress growing evenly with time, reporting (progress,
+    /// LEFT_TO_RIGHT or RIGHT_TO_LEFT) on the way and (1, RIGHT) or (0, LEFT) at the end; an
+    /// immediate change reports only the end. Frames run on the SynchronizationContext of the
+    /// caller (the device's UI thread), else on a timer thread.</summary>
     [JavaClass("com/elroren/jellytogglebutton/JellyToggleButton")]
     public class JellyToggleButton
     {
@@ -83,13 +83,8 @@ namespace JavaLibraries.Jellytogglebutton
         int leftThumbColor = unchecked((int)0xFFFFFFFF), rightThumbColor = unchecked((int)0xFFFFFFFF);
         int leftBackgroundColor = unchecked((int)0xFFAAAAAA), rightBackgroundColor = unchecked((int)0xFF4CAF50);
         bool moveToSameStateCallListener;
-        bool draggable = true;
         int duration = 400;
         IOnStateChangeListener onStateChangeListener;
-        Jelly jelly = Jelly.Itself;
-        JellyStyle customJelly;
-        EaseType easeType = EaseType.Linear;
-        ColorChangeType colorChangeType = ColorChangeType.Rgb;
 
         /// <summary>The bound view (the managed CompoundButton), once the peer exists.</summary>
         CompoundButton View => JniRuntime.PeerOf(this) as CompoundButton;
@@ -107,23 +102,6 @@ namespace JavaLibraries.Jellytogglebutton
             if (view != null)
             {
                 view.Checked = value;
-            }
-        }
-
-        /// <summary>Where the thumb is: 0 (left) to 1 (right).</summary>
-        public float GetProcess()
-        {
-            lock (sync)
-            {
-                return animating ? process : IsChecked() ? 1 : 0;
-            }
-        }
-
-        public State GetState()
-        {
-            lock (sync)
-            {
-                return animating ? state : IsChecked() ? State.Right : State.Left;
             }
         }
 
@@ -298,33 +276,14 @@ namespace JavaLibraries.Jellytogglebutton
 
         public void SetMoveToSameStateCallListener(bool value) => moveToSameStateCallListener = value;
 
-        public bool IsDraggable() => draggable;
-
-        public void SetDraggable(bool value) => draggable = value;
-
-        public int GetDuration() => duration;
-
         public void SetDuration(int value) => duration = Math.Max(0, value);
 
         public void SetDurationRes(int resId) => SetDuration(ResourceValues.Integer(resId));
 
-        public Jelly GetJelly() => jelly;
-
-        public void SetJelly(Jelly value) => jelly = value ?? Jelly.Itself;
-
-        public JellyStyle GetCustomJelly() => customJelly;
-
-        public void SetCustomJelly(JellyStyle value) => customJelly = value;
-
-        public void RemoveCustomJelly() => customJelly = null;
-
-        public EaseType GetEaseType() => easeType;
-
-        public void SetEaseType(EaseType value) => easeType = value ?? EaseType.Linear;
-
-        public ColorChangeType GetColorChangeType() => colorChangeType;
-
-        public void SetColorChangeType(ColorChangeType value) => colorChangeType = value ?? ColorChangeType.Rgb;
+        /// <summary>Nothing sets a custom jelly, so there is none to remove.</summary>
+        public void RemoveCustomJelly()
+        {
+        }
 
         // ---- geometry ----
 
@@ -465,7 +424,6 @@ namespace JavaLibraries.Jellytogglebutton
 
         public void SetThumbColorRes(int resId) => SetThumbColor(ResourceValues.Color(resId));
 
-        public int GetLeftBackgroundColor() => leftBackgroundColor;
         public void SetLeftBackgroundColor(int value) => leftBackgroundColor = value;
         public void SetLeftBackgroundColor(string value) => leftBackgroundColor = Parse(value);
         public void SetLeftBackgroundColorRes(int resId) => leftBackgroundColor = ResourceValues.Color(resId);

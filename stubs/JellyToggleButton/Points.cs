@@ -73,12 +73,5 @@ namespace JavaLibraries.Jellytogglebutton
             Top.Y = Y - offset;
             Bottom.Y = Y + offset;
         }
-
-        public void SetX(float x)
-        {
-            X = x;
-            Top.X = x;
-            Bottom.X = x;
-        }
     }
 }

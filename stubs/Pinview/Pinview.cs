@@ -30,11 +30,6 @@ namespace Com.Goodiebag.Pinview
         /// <summary>Set while this view changes its own fields, so those changes count as not typed.</summary>
         private bool updating;
 
-        public Pinview(Context context)
-            : this(context, null)
-        {
-        }
-
         public Pinview(Context context, IAttributeSet attrs)
             : base(context, attrs)
         {

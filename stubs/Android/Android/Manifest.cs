@@ -17,7 +17,6 @@ namespace Android
             public const string ReadSms = "android.permission.READ_SMS";
             public const string ReceiveSms = "android.permission.RECEIVE_SMS";
             public const string SendSms = "android.permission.SEND_SMS";
-            public const string ReadPhoneState = "android.permission.READ_PHONE_STATE";
         }
     }
 

@@ -74,7 +74,6 @@ namespace AndroidHost
         private static double[] location;
         private static bool locationService;
         private static bool grantAnswer;
-        private static bool root;
         private static bool playServices;
 
         static DeviceState()
@@ -141,12 +140,6 @@ namespace AndroidHost
         public static bool PlayServicesAvailable
         {
             get { lock (Sync) { return playServices; } }
-        }
-
-        /// <summary>Whether the device is rooted (an <c>su</c> binary is present).</summary>
-        public static bool Rooted
-        {
-            get { lock (Sync) { return root; } }
         }
 
         /// <summary>The device's current position fix, or false when it has none.</summary>
@@ -314,8 +307,7 @@ namespace AndroidHost
                         sdk = level;
                         break;
                     case "root":
-                        root = OnOff(k, v);
-                        rootFile = root;
+                        rootFile = OnOff(k, v);
                         break;
                     case "playservices":
                         playServices = OnOff(k, v);
@@ -373,7 +365,7 @@ namespace AndroidHost
                 sb.AppendLine("locationservice: " + (locationService ? "on" : "off"));
                 sb.AppendLine("permission: " + (grantAnswer ? "granted" : "denied")
                     + (granted.Count > 0 ? " (held: " + string.Join(", ", granted.OrderBy(p => p, StringComparer.Ordinal)) + ")" : ""));
-                sb.AppendLine("root: " + (root ? "on" : "off"));
+                sb.AppendLine("root: " + (File.Exists(SuPath()) ? "on" : "off"));
                 sb.AppendLine("playservices: " + (playServices ? "on" : "off"));
             }
             sb.Append(SystemServices.DescribeNetworks());
@@ -451,7 +443,6 @@ namespace AndroidHost
             locationService = true;
             grantAnswer = true;
             granted.Clear();
-            root = false;
             playServices = true;
         }
 
@@ -487,11 +478,19 @@ namespace AndroidHost
             throw new ArgumentException("set location: expected LAT,LON (like 1.3521,103.8198) or none, got '" + value + "'");
         }
 
+        // Where "root on" puts the su binary in the device's file system (a path the root check
+        // looks at); null before the device has a file system.
+        private static string SuPath()
+        {
+            string fsRoot = Device.FileSystemRoot;
+            return string.IsNullOrEmpty(fsRoot) ? null : Path.Combine(fsRoot, "system", "xbin", "su");
+        }
+
         // "root on" puts an executable su binary where root checks look for it; "off" removes it.
         private static void WriteSu(bool present)
         {
-            string fsRoot = Device.FileSystemRoot;
-            if (string.IsNullOrEmpty(fsRoot))
+            string su = SuPath();
+            if (su == null)
             {
                 if (present)
                 {
@@ -499,11 +498,9 @@ namespace AndroidHost
                 }
                 return;
             }
-            string dir = Path.Combine(fsRoot, "system", "xbin");
-            string su = Path.Combine(dir, "su");
             if (present)
             {
-                Directory.CreateDirectory(dir);
+                Directory.CreateDirectory(Path.GetDirectoryName(su));
                 File.WriteAllText(su, "#!/system/bin/sh\n");
                 if (!OperatingSystem.IsWindows())
                 {

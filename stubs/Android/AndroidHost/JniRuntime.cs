@@ -335,20 +335,6 @@ namespace AndroidHost
             return name != null ? (string)name.Invoke(target, null) : target?.ToString();
         }
 
-        internal static int JavaEnumOrdinal(object target)
-        {
-            if (target is JavaEnum constant)
-            {
-                return constant.JavaOrdinal;
-            }
-            MethodInfo ordinal = target?.GetType().GetMethod("ordinal", Type.EmptyTypes);
-            if (ordinal == null)
-            {
-                throw new Java.Lang.ClassCastException(target?.GetType().Name + " is not an enum");
-            }
-            return (int)ordinal.Invoke(target, null);
-        }
-
         internal static Array GetArray(IntPtr arrayHandle, JniHandleOwnership transfer, Type elementType)
         {
             if (arrayHandle == IntPtr.Zero)

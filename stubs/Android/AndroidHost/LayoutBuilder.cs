@@ -32,18 +32,6 @@ namespace AndroidHost
 
         public string ElementName { get; }
 
-        public int AttributeCount => attributes.Count;
-
-        public string GetAttributeName(int index)
-        {
-            return attributes[index].Key;
-        }
-
-        public string GetAttributeValue(int index)
-        {
-            return attributes[index].Value;
-        }
-
         public string GetAttributeValue(string namespaceUri, string name)
         {
             string prefix = namespaceUri == AppResources.AndroidNs ? "android:" : namespaceUri == AppResources.AppNs ? "app:" : "";

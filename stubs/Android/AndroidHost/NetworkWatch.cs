@@ -12,7 +12,6 @@ namespace AndroidHost
     {
         private static readonly object Gate = new object();
         private static NetworkWatch instance;
-        private static IDisposable subscription;
         private static int inFlight;
 
         public static int InFlight => Volatile.Read(ref inFlight);
@@ -24,7 +23,7 @@ namespace AndroidHost
                 if (instance == null)
                 {
                     instance = new NetworkWatch();
-                    subscription = DiagnosticListener.AllListeners.Subscribe(instance);
+                    DiagnosticListener.AllListeners.Subscribe(instance);
                 }
             }
         }

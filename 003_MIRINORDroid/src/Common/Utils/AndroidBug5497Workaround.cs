@@ -1,5 +1,6 @@
-using System.Runtime.CompilerServices;
 using Android.App;
+using Android.Graphics;
+using Android.Util;
 using Android.Views;
 using Android.Widget;
 using MIRINOR.Common;
@@ -8,46 +9,70 @@ namespace MIRINOR.Common.Utils
 {
     /// <summary>
     /// The workaround for Android issue 5497: in a full-screen window, adjustResize does not
-    /// shrink the content when the soft keyboard shows, so the workaround holds on to the view set
-    /// as the activity's content and its layout parameters, whose height is what gets adjusted.
-    /// Nothing is drawn on this host, so the view and parameters are only kept, once per activity.
+    /// shrink the content when the soft keyboard shows. The workaround listens to the layout passes
+    /// of the view set as the activity's content and, while the keyboard covers more than a quarter
+    /// of the screen, gives that view the height that still shows (the full height again when the
+    /// keyboard goes).
     /// </summary>
-    public static class AndroidBug5497Workaround
+    public class AndroidBug5497Workaround
     {
-        private static readonly ConditionalWeakTable<Activity, AssistedContent> Assisted = new ConditionalWeakTable<Activity, AssistedContent>();
+        private readonly View mChildOfContent;
+        private readonly ViewGroup.LayoutParams frameLayoutParams;
+        private readonly IWindowManager windowManager;
+        private int usableHeightPrevious;
 
         /// <summary>
         /// Attaches to the first child of the activity's content frame (the view given to
-        /// SetContentView). An activity without content yet is left alone; calling this again
-        /// attaches to the current content.
+        /// SetContentView). An activity without content yet is left alone.
         /// </summary>
         public static void assistActivity(Activity activity, IWindowManager windowManager)
         {
-            if (activity == null)
-            {
-                return;
-            }
             var content = activity.FindViewById<FrameLayout>(Android.Resource.Id.Content);
             if (content == null || content.ChildCount == 0)
             {
                 DebugLog.Log("AndroidBug5497Workaround: the activity has no content view yet", DebugLogLevel.WARNING);
                 return;
             }
-            var child = content.GetChildAt(0);
-            Assisted.AddOrUpdate(activity, new AssistedContent(child, child.LayoutParameters));
+            new AndroidBug5497Workaround(content.GetChildAt(0), windowManager);
         }
 
-        private sealed class AssistedContent
+        private AndroidBug5497Workaround(View childOfContent, IWindowManager windowManager)
         {
-            public AssistedContent(View childOfContent, ViewGroup.LayoutParams layoutParams)
+            mChildOfContent = childOfContent;
+            frameLayoutParams = childOfContent.LayoutParameters;
+            this.windowManager = windowManager;
+            mChildOfContent.ViewTreeObserver.GlobalLayout += (sender, e) => PossiblyResizeChildOfContent();
+        }
+
+        private void PossiblyResizeChildOfContent()
+        {
+            int usableHeightNow = ComputeUsableHeight();
+            if (usableHeightNow != usableHeightPrevious)
             {
-                ChildOfContent = childOfContent;
-                LayoutParams = layoutParams;
+                var metrics = new DisplayMetrics();
+                windowManager.DefaultDisplay.GetMetrics(metrics);
+                int usableHeightSansKeyboard = metrics.HeightPixels;
+                int heightDifference = usableHeightSansKeyboard - usableHeightNow;
+                if (heightDifference > usableHeightSansKeyboard / 4)
+                {
+                    // The keyboard is probably showing.
+                    frameLayoutParams.Height = usableHeightSansKeyboard - heightDifference;
+                }
+                else
+                {
+                    // The keyboard is probably hidden.
+                    frameLayoutParams.Height = usableHeightSansKeyboard;
+                }
+                mChildOfContent.RequestLayout();
+                usableHeightPrevious = usableHeightNow;
             }
+        }
 
-            public View ChildOfContent { get; }
-
-            public ViewGroup.LayoutParams LayoutParams { get; }
+        private int ComputeUsableHeight()
+        {
+            var r = new Rect();
+            mChildOfContent.GetWindowVisibleDisplayFrame(r);
+            return r.Bottom - r.Top;
         }
     }
 }

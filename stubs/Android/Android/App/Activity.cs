@@ -16,7 +16,6 @@ namespace Android.App
     {
         internal enum LifeState
         {
-            Initialized,
             Created,
             Started,
             Resumed,
@@ -30,11 +29,6 @@ namespace Android.App
         private FragmentManager frameworkFragmentManager;
 
         public Activity()
-        {
-        }
-
-        protected Activity(IntPtr javaReference, JniHandleOwnership transfer)
-            : base(javaReference, transfer)
         {
         }
 
@@ -53,14 +47,6 @@ namespace Android.App
         internal bool NoHistory => GetType().GetCustomAttribute<ActivityAttribute>(true)?.NoHistory == true;
 
         public bool IsFinishing { get; internal set; }
-
-        public bool IsDestroyed => State == LifeState.Destroyed;
-
-        public Intent Intent
-        {
-            get => LaunchIntent;
-            set => LaunchIntent = value;
-        }
 
         public Window Window => window ??= new PhoneWindow(this);
 
@@ -127,13 +113,6 @@ namespace Android.App
             LayoutInflater.From(this).Inflate(layoutResID, decor, true);
         }
 
-        public void SetContentView(View view)
-        {
-            var decor = (ViewGroup)Window.DecorView;
-            decor.RemoveAllViews();
-            decor.AddView(view);
-        }
-
         public T FindViewById<T>(int id)
             where T : View
         {
@@ -166,17 +145,6 @@ namespace Android.App
         public void StartActivityForResult(Intent intent, int requestCode)
         {
             AndroidHost.Device.StartActivity(this, intent, requestCode);
-        }
-
-        public void SetResult(Result resultCode)
-        {
-            SetResult(resultCode, null);
-        }
-
-        public void SetResult(Result resultCode, Intent data)
-        {
-            ResultCodeToCaller = resultCode;
-            ResultDataToCaller = data;
         }
 
         public void Finish()
@@ -247,7 +215,6 @@ namespace Android.App
     {
         Canceled = 0,
         Ok = -1,
-        FirstUser = 1,
     }
 
     /// <summary>Stand-in for the Android Application: the process-wide context.</summary>
@@ -312,7 +279,5 @@ namespace Android.App
         }
 
         public string[] Actions { get; }
-
-        public string[] Categories { get; set; }
     }
 }

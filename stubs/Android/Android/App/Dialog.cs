@@ -32,7 +32,6 @@ namespace Android.App
     {
         internal const int ButtonPositive = -1;
         internal const int ButtonNegative = -2;
-        internal const int ButtonNeutral = -3;
 
         private readonly List<DialogButton> buttons = new List<DialogButton>();
         private FrameLayout content;
@@ -100,12 +99,6 @@ namespace Android.App
         public View FindViewById(int id)
         {
             return content?.FindViewById(id);
-        }
-
-        public T FindViewById<T>(int id)
-            where T : View
-        {
-            return (T)FindViewById(id);
         }
 
         public void SetTitle(string title)
@@ -213,12 +206,6 @@ namespace Android.App
             SetButton(ButtonNegative, text, handler);
         }
 
-        [Obsolete("deprecated")]
-        public void SetButton3(string text, EventHandler<DialogClickEventArgs> handler)
-        {
-            SetButton(ButtonNeutral, text, handler);
-        }
-
         public class Builder : Java.Lang.Object
         {
             private readonly Context context;
@@ -240,28 +227,16 @@ namespace Android.App
                 theme = themeResId;
             }
 
-            public Context Context => context;
-
             public Builder SetTitle(string title)
             {
                 this.title = title;
                 return this;
             }
 
-            public Builder SetTitle(int titleId)
-            {
-                return SetTitle(AndroidHost.AppResources.GetString(titleId));
-            }
-
             public Builder SetMessage(string message)
             {
                 this.message = message;
                 return this;
-            }
-
-            public Builder SetMessage(int messageId)
-            {
-                return SetMessage(AndroidHost.AppResources.GetString(messageId));
             }
 
             public Builder SetCancelable(bool cancelable)
@@ -290,12 +265,6 @@ namespace Android.App
             public Builder SetNegativeButton(string text, EventHandler<DialogClickEventArgs> handler)
             {
                 buttons.Add((ButtonNegative, text, handler));
-                return this;
-            }
-
-            public Builder SetNeutralButton(string text, EventHandler<DialogClickEventArgs> handler)
-            {
-                buttons.Add((ButtonNeutral, text, handler));
                 return this;
             }
 
@@ -333,13 +302,6 @@ namespace Android.App
             : base(context)
         {
         }
-
-        public ProgressDialog(Context context, int theme)
-            : base(context, theme)
-        {
-        }
-
-        public bool Indeterminate { get; set; } = true;
     }
 
     /// <summary>A dialog holding a date picker; OK hands the picked date to the listener.</summary>
@@ -415,11 +377,6 @@ namespace Android.App
             Tag = tag;
             Dialog = OnCreateDialog(null);
             Dialog.Show();
-        }
-
-        public void Dismiss()
-        {
-            Dialog?.Dismiss();
         }
     }
 }

@@ -44,8 +44,6 @@ namespace Android.Content
         /// <summary>The app's private files folder (/data/user/0/&lt;package&gt;/files on the device).</summary>
         public virtual Java.IO.File FilesDir => DataDirectory("files");
 
-        public virtual Java.IO.File CacheDir => DataDirectory("cache");
-
         [Obsolete("deprecated")]
         public virtual int WallpaperDesiredMinimumHeight => Android.Util.DisplayMetrics.ScreenHeight;
 
@@ -54,11 +52,6 @@ namespace Android.Content
             var path = Path.Combine(AndroidHost.Device.AppDataFolder, name);
             Directory.CreateDirectory(path);
             return new Java.IO.File(path);
-        }
-
-        public string GetString(int resId)
-        {
-            return Resources.GetString(resId);
         }
 
         public virtual Java.Lang.Object GetSystemService(string name)
@@ -90,11 +83,6 @@ namespace Android.Content
             return new[] { new Java.IO.File(path) };
         }
 
-        public virtual Java.IO.File GetExternalFilesDir(string type)
-        {
-            return GetExternalFilesDirs(type)[0];
-        }
-
         public virtual void StartActivity(Intent intent)
         {
             AndroidHost.Device.StartActivity(this, intent, -1);
@@ -111,11 +99,6 @@ namespace Android.Content
             AndroidHost.Device.UnregisterReceiver(receiver);
         }
 
-        public virtual void SendBroadcast(Intent intent)
-        {
-            AndroidHost.Device.SendBroadcast(intent);
-        }
-
         /// <summary>Preferences kept in shared_prefs/&lt;name&gt;.xml of the app's data folder.</summary>
         public virtual ISharedPreferences GetSharedPreferences(string name, FileCreationMode mode)
         {
@@ -126,9 +109,6 @@ namespace Android.Content
     public enum FileCreationMode
     {
         Private = 0,
-        WorldReadable = 1,
-        WorldWriteable = 2,
-        Append = 32768,
     }
 
     [Flags]
@@ -137,8 +117,6 @@ namespace Android.Content
         ClearTop = 0x4000000,
         NewTask = 0x10000000,
         ClearTask = 0x8000,
-        NoHistory = 0x40000000,
-        SingleTop = 0x20000000,
     }
 
     public class DialogClickEventArgs : EventArgs
@@ -154,9 +132,6 @@ namespace Android.Content
     [Register("android/content/DialogInterface", "", "Android.Content.IDialogInterfaceInvoker")]
     public interface IDialogInterface : IJavaObject
     {
-        void Cancel();
-
-        void Dismiss();
     }
 
     /// <summary>A receiver of broadcasts registered with Context.RegisterReceiver.</summary>
@@ -181,10 +156,6 @@ namespace Android.Content
     {
         private readonly System.Collections.Generic.List<string> actions = new System.Collections.Generic.List<string>();
 
-        public IntentFilter()
-        {
-        }
-
         public IntentFilter(string action)
         {
             AddAction(action);
@@ -193,11 +164,6 @@ namespace Android.Content
         public void AddAction(string action)
         {
             actions.Add(action);
-        }
-
-        public bool HasAction(string action)
-        {
-            return actions.Contains(action);
         }
 
         internal bool Matches(Intent intent)
@@ -223,8 +189,6 @@ namespace Android.Content
         {
             return new ClipData(label, text);
         }
-
-        public int ItemCount => 1;
 
         public Item GetItemAt(int index)
         {

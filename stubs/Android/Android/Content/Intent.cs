@@ -16,10 +16,7 @@ namespace Android.Content
         public const string ActionView = "android.intent.action.VIEW";
         public const string ActionDial = "android.intent.action.DIAL";
         public const string ActionSend = "android.intent.action.SEND";
-        public const string ActionSendto = "android.intent.action.SENDTO";
         public const string ExtraEmail = "android.intent.extra.EMAIL";
-        public const string ExtraSubject = "android.intent.extra.SUBJECT";
-        public const string ExtraText = "android.intent.extra.TEXT";
 
         private Bundle extras;
 
@@ -72,43 +69,13 @@ namespace Android.Content
             return this;
         }
 
-        public Intent SetAction(string action)
-        {
-            Action = action;
-            return this;
-        }
-
         public Intent AddFlags(ActivityFlags flags)
         {
             Flags |= flags;
             return this;
         }
 
-        public Intent SetFlags(ActivityFlags flags)
-        {
-            Flags = flags;
-            return this;
-        }
-
-        public Intent PutExtra(string name, string value)
-        {
-            ExtrasForWrite.Put(name, value);
-            return this;
-        }
-
         public Intent PutExtra(string name, string[] value)
-        {
-            ExtrasForWrite.Put(name, value);
-            return this;
-        }
-
-        public Intent PutExtra(string name, int value)
-        {
-            ExtrasForWrite.Put(name, value);
-            return this;
-        }
-
-        public Intent PutExtra(string name, bool value)
         {
             ExtrasForWrite.Put(name, value);
             return this;
@@ -131,24 +98,9 @@ namespace Android.Content
             return extras != null && extras.ContainsKey(name);
         }
 
-        public string GetStringExtra(string name)
-        {
-            return extras?.Get(name) as string;
-        }
-
         public string[] GetStringArrayExtra(string name)
         {
             return extras?.Get(name) as string[];
-        }
-
-        public int GetIntExtra(string name, int defaultValue)
-        {
-            return extras?.Get(name) is int v ? v : defaultValue;
-        }
-
-        public bool GetBooleanExtra(string name, bool defaultValue)
-        {
-            return extras?.Get(name) is bool v ? v : defaultValue;
         }
 
         public IList<Java.Lang.Integer> GetIntegerArrayListExtra(string name)

@@ -12,47 +12,29 @@ namespace Android.Content
     [Register("android/content/SharedPreferences", "", "Android.Content.ISharedPreferencesInvoker")]
     public interface ISharedPreferences : IJavaObject
     {
-        IDictionary<string, object> All { get; }
-
         bool Contains(string key);
 
         ISharedPreferencesEditor Edit();
 
         bool GetBoolean(string key, bool defValue);
 
-        float GetFloat(string key, float defValue);
-
-        int GetInt(string key, int defValue);
-
         long GetLong(string key, long defValue);
 
         string GetString(string key, string defValue);
-
-        ICollection<string> GetStringSet(string key, ICollection<string> defValues);
     }
 
     [Register("android/content/SharedPreferences$Editor", "", "Android.Content.ISharedPreferencesEditorInvoker")]
     public interface ISharedPreferencesEditor : IJavaObject
     {
-        void Apply();
-
         ISharedPreferencesEditor Clear();
 
         bool Commit();
 
         ISharedPreferencesEditor PutBoolean(string key, bool value);
 
-        ISharedPreferencesEditor PutFloat(string key, float value);
-
-        ISharedPreferencesEditor PutInt(string key, int value);
-
         ISharedPreferencesEditor PutLong(string key, long value);
 
         ISharedPreferencesEditor PutString(string key, string value);
-
-        ISharedPreferencesEditor PutStringSet(string key, ICollection<string> values);
-
-        ISharedPreferencesEditor Remove(string key);
     }
 
     /// <summary>The preference files of the running app (one object per name, as on Android).</summary>
@@ -122,17 +104,6 @@ namespace Android.Content
             }
         }
 
-        public IDictionary<string, object> All
-        {
-            get
-            {
-                lock (values)
-                {
-                    return new Dictionary<string, object>(values);
-                }
-            }
-        }
-
         public bool Contains(string key)
         {
             lock (values)
@@ -164,19 +135,9 @@ namespace Android.Content
 
         public bool GetBoolean(string key, bool defValue) => Read(key, defValue);
 
-        public float GetFloat(string key, float defValue) => Read(key, defValue);
-
-        public int GetInt(string key, int defValue) => Read(key, defValue);
-
         public long GetLong(string key, long defValue) => Read(key, defValue);
 
         public string GetString(string key, string defValue) => Read(key, defValue);
-
-        public ICollection<string> GetStringSet(string key, ICollection<string> defValues)
-        {
-            var list = Read<List<string>>(key, null);
-            return list == null ? defValues : new List<string>(list);
-        }
 
         private void Write(Dictionary<string, object> changes, bool clear)
         {
@@ -242,11 +203,6 @@ namespace Android.Content
                 this.owner = owner;
             }
 
-            public void Apply()
-            {
-                Commit();
-            }
-
             public bool Commit()
             {
                 owner.Write(changes, clear);
@@ -269,17 +225,9 @@ namespace Android.Content
 
             public ISharedPreferencesEditor PutBoolean(string key, bool value) => Put(key, value);
 
-            public ISharedPreferencesEditor PutFloat(string key, float value) => Put(key, value);
-
-            public ISharedPreferencesEditor PutInt(string key, int value) => Put(key, value);
-
             public ISharedPreferencesEditor PutLong(string key, long value) => Put(key, value);
 
             public ISharedPreferencesEditor PutString(string key, string value) => Put(key, value);
-
-            public ISharedPreferencesEditor PutStringSet(string key, ICollection<string> values) => Put(key, values == null ? null : new List<string>(values));
-
-            public ISharedPreferencesEditor Remove(string key) => Put(key, null);
         }
     }
 }

@@ -1,4 +1,4 @@
-// Stand-in for Mono.Android's Android.Graphics (Bitmap, BitmapFactory, Color, Paint, PointF, Typeface); part of stubs/Android.
+// Stand-in for Mono.Android's Android.Graphics (Bitmap, BitmapFactory, Color, Paint, PointF, Rect, Typeface); part of stubs/Android.
 using System;
 using System.IO;
 using Android.Runtime;
@@ -17,6 +17,14 @@ namespace Android.Graphics
         public int Width { get; }
 
         public int Height { get; }
+    }
+
+    /// <summary>A rectangle; only its top and bottom edges are kept.</summary>
+    public sealed class Rect : Java.Lang.Object
+    {
+        public int Top { get; set; }
+
+        public int Bottom { get; set; }
     }
 
     /// <summary>Reads the size of PNG, GIF and JPEG images; anything else does not decode (null).</summary>
@@ -38,13 +46,6 @@ namespace Android.Graphics
         public static Bitmap DecodeFile(string pathName)
         {
             return File.Exists(pathName) ? Decode(File.ReadAllBytes(pathName)) : null;
-        }
-
-        public static Bitmap DecodeByteArray(byte[] data, int offset, int length)
-        {
-            var part = new byte[length];
-            Array.Copy(data, offset, part, 0, length);
-            return Decode(part);
         }
 
         private static Bitmap Decode(byte[] b)
@@ -92,22 +93,11 @@ namespace Android.Graphics
             Argb = argb;
         }
 
-        public Color(byte r, byte g, byte b)
-            : this(unchecked((int)0xFF000000) | (r << 16) | (g << 8) | b)
-        {
-        }
-
         public int Argb { get; }
 
         public static Color Blue => new Color(unchecked((int)0xFF0000FF));
 
         public static Color Gray => new Color(unchecked((int)0xFF888888));
-
-        public static Color Black => new Color(unchecked((int)0xFF000000));
-
-        public static Color White => new Color(unchecked((int)0xFFFFFFFF));
-
-        public static Color Transparent => new Color(0);
 
         /// <summary>Parses "#RRGGBB" or "#AARRGGBB".</summary>
         public static Color ParseColor(string colorString)
@@ -134,9 +124,6 @@ namespace Android.Graphics
     public enum TypefaceStyle
     {
         Normal = 0,
-        Bold = 1,
-        Italic = 2,
-        BoldItalic = 3,
     }
 
     [Register("android/graphics/Typeface", DoNotGenerateAcw = true)]
@@ -163,17 +150,6 @@ namespace Android.Graphics
     public class PointF : Java.Lang.Object
     {
         public PointF()
-        {
-        }
-
-        public PointF(float x, float y)
-        {
-            X = x;
-            Y = y;
-        }
-
-        protected PointF(IntPtr javaReference, JniHandleOwnership transfer)
-            : base(javaReference, transfer)
         {
         }
 

@@ -24,23 +24,6 @@ namespace Android.Net
             DeviceConnection wanted = networkType == ConnectivityType.Wifi ? DeviceConnection.Wifi : DeviceConnection.Mobile;
             return new NetworkInfo(networkType, DeviceState.Connection == wanted);
         }
-
-        /// <summary>The network the device uses now, or null when it has none.</summary>
-        public NetworkInfo ActiveNetworkInfo
-        {
-            get
-            {
-                switch (DeviceState.Connection)
-                {
-                    case DeviceConnection.Wifi:
-                        return new NetworkInfo(ConnectivityType.Wifi, true);
-                    case DeviceConnection.Mobile:
-                        return new NetworkInfo(ConnectivityType.Mobile, true);
-                    default:
-                        return null;
-                }
-            }
-        }
     }
 
     /// <summary>A snapshot of one network's state.</summary>

@@ -9,15 +9,11 @@ namespace Android.OS
     {
         EclairMr1 = 7,
         JellyBeanMr2 = 18,
-        Kitkat = 19,
-        Lollipop = 21,
         M = 23,
         N = 24,
         O = 26,
         P = 28,
         Q = 29,
-        R = 30,
-        S = 31,
     }
 
     /// <summary>Facts about the device build; the API level comes from the device state.</summary>
@@ -117,18 +113,6 @@ namespace Android.OS
             return map.Count;
         }
 
-        public void PutString(string key, string value) => Put(key, value);
-
-        public string GetString(string key) => Get(key) as string;
-
-        public void PutInt(string key, int value) => Put(key, value);
-
-        public int GetInt(string key) => Get(key) is int v ? v : 0;
-
-        public void PutBoolean(string key, bool value) => Put(key, value);
-
-        public bool GetBoolean(string key) => Get(key) is bool v && v;
-
         public void PutParcelableArrayList(string key, IList<IParcelable> value)
         {
             Put(key, value);
@@ -170,11 +154,6 @@ namespace Android.OS
         }
 
         public static Looper MainLooper => main;
-
-        public static Looper MyLooper()
-        {
-            return AndroidHost.Device.IsUiThread ? main : null;
-        }
     }
 
     /// <summary>Posts actions to the UI thread, now or later; RemoveCallbacks drops them by the same delegate.</summary>
@@ -272,7 +251,5 @@ namespace Android.OS
         public static bool IsExternalStorageEmulated => true;
 
         public static string DirectoryDocuments => "Documents";
-
-        public static string DirectoryDownloads => "Download";
     }
 }

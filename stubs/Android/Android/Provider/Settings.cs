@@ -10,9 +10,6 @@ namespace Android.Provider
         /// <summary>The per-network result codes that screen returns.</summary>
         public const string ExtraWifiNetworkResultList = "android.provider.extra.WIFI_NETWORK_RESULT_LIST";
 
-        /// <summary>The action that opens the "add Wi-Fi networks" screen.</summary>
-        public const string ActionWifiAddNetworks = "android.settings.WIFI_ADD_NETWORKS";
-
         private Settings()
         {
         }

@@ -6,9 +6,6 @@ namespace Android.Runtime
 {
     public static unsafe class JNIEnv
     {
-        /// <summary>The JNIEnv* passed to n_ callbacks.</summary>
-        public static IntPtr Handle => JniRuntime.EnvHandle;
-
         // Classes and member ids
 
         public static IntPtr FindClass(string classname) => JniRuntime.ClassHandle(JniRuntime.FindJniClass(classname));
@@ -78,8 +75,6 @@ namespace Android.Runtime
 
         public static IntPtr StartCreateInstance(Type type, string jniCtorSignature, params JValue[] args) => JniRuntime.StartCreateInstance(JniRuntime.ClassForPeerType(type));
 
-        public static IntPtr StartCreateInstance(string jniClassName, string jniCtorSignature, JValue* args) => JniRuntime.StartCreateInstance(JniRuntime.FindJniClass(jniClassName));
-
         public static IntPtr StartCreateInstance(string jniClassName, string jniCtorSignature, params JValue[] args) => JniRuntime.StartCreateInstance(JniRuntime.FindJniClass(jniClassName));
 
         public static void FinishCreateInstance(IntPtr instance, IntPtr jclass, IntPtr ctorId, JValue* args) => JniRuntime.FinishCreateInstance(instance, JniRuntime.Member(ctorId).Signature, args);
@@ -114,15 +109,9 @@ namespace Android.Runtime
 
         public static bool CallBooleanMethod(IntPtr jobject, IntPtr jmethod) => (bool)JniRuntime.Call(jobject, jmethod, null, false);
 
-        public static bool CallBooleanMethod(IntPtr jobject, IntPtr jmethod, JValue* parms) => (bool)JniRuntime.Call(jobject, jmethod, parms, false);
-
         public static int CallIntMethod(IntPtr jobject, IntPtr jmethod) => (int)JniRuntime.Call(jobject, jmethod, null, false);
 
-        public static int CallIntMethod(IntPtr jobject, IntPtr jmethod, JValue* parms) => (int)JniRuntime.Call(jobject, jmethod, parms, false);
-
         public static long CallLongMethod(IntPtr jobject, IntPtr jmethod) => (long)JniRuntime.Call(jobject, jmethod, null, false);
-
-        public static long CallLongMethod(IntPtr jobject, IntPtr jmethod, JValue* parms) => (long)JniRuntime.Call(jobject, jmethod, parms, false);
 
         public static float CallFloatMethod(IntPtr jobject, IntPtr jmethod) => (float)JniRuntime.Call(jobject, jmethod, null, false);
 
@@ -140,15 +129,9 @@ namespace Android.Runtime
 
         public static bool CallNonvirtualBooleanMethod(IntPtr jobject, IntPtr jclass, IntPtr jmethod) => (bool)JniRuntime.Call(jobject, jmethod, null, true);
 
-        public static bool CallNonvirtualBooleanMethod(IntPtr jobject, IntPtr jclass, IntPtr jmethod, JValue* parms) => (bool)JniRuntime.Call(jobject, jmethod, parms, true);
-
         public static int CallNonvirtualIntMethod(IntPtr jobject, IntPtr jclass, IntPtr jmethod) => (int)JniRuntime.Call(jobject, jmethod, null, true);
 
-        public static int CallNonvirtualIntMethod(IntPtr jobject, IntPtr jclass, IntPtr jmethod, JValue* parms) => (int)JniRuntime.Call(jobject, jmethod, parms, true);
-
         public static long CallNonvirtualLongMethod(IntPtr jobject, IntPtr jclass, IntPtr jmethod) => (long)JniRuntime.Call(jobject, jmethod, null, true);
-
-        public static long CallNonvirtualLongMethod(IntPtr jobject, IntPtr jclass, IntPtr jmethod, JValue* parms) => (long)JniRuntime.Call(jobject, jmethod, parms, true);
 
         public static float CallNonvirtualFloatMethod(IntPtr jobject, IntPtr jclass, IntPtr jmethod) => (float)JniRuntime.Call(jobject, jmethod, null, true);
 

@@ -59,14 +59,6 @@ namespace Android.Runtime
     {
     }
 
-    [AttributeUsage(AttributeTargets.All, AllowMultiple = false)]
-    public sealed class PreserveAttribute : Attribute
-    {
-        public bool AllMembers { get; set; }
-
-        public bool Conditional { get; set; }
-    }
-
     public static class Extensions
     {
         /// <summary>The same Java object seen as TResult: the object itself when it already is one,

@@ -8,9 +8,6 @@ namespace Android.Telephony
     {
         Unknown = 0,
         Absent = 1,
-        PinRequired = 2,
-        PukRequired = 3,
-        NetworkLocked = 4,
         Ready = 5,
     }
 
@@ -18,12 +15,7 @@ namespace Android.Telephony
     public enum NetworkType
     {
         Unknown = 0,
-        Gprs = 1,
-        Edge = 2,
-        Umts = 3,
-        Hspa = 10,
         Lte = 13,
-        Nr = 20,
     }
 
     /// <summary>Reports the SIM and the mobile network the device is registered on.</summary>
@@ -38,9 +30,6 @@ namespace Android.Telephony
 
         /// <summary>The SIM's country ISO code in lower case; "" without a SIM.</summary>
         public string SimCountryIso => DeviceState.SimCountry ?? "";
-
-        /// <summary>The name of the SIM's operator; "" without a SIM.</summary>
-        public string SimOperatorName => DeviceState.HasSim ? DeviceState.Operator : "";
 
         /// <summary>The name of the network the device is registered on (its SIM operator's
         /// network); "" without a SIM.</summary>

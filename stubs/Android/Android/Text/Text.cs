@@ -10,7 +10,6 @@ namespace Android.Text
     [Flags]
     public enum SpanTypes
     {
-        ExclusiveExclusive = 33,
         InclusiveInclusive = 18,
     }
 
@@ -50,18 +49,6 @@ namespace Android.Text
     {
         private readonly string text;
         private readonly List<(Java.Lang.Object What, int Start, int End, SpanTypes Flags)> spans = new List<(Java.Lang.Object, int, int, SpanTypes)>();
-
-        public SpannableStringBuilder(Java.Lang.ICharSequence text)
-        {
-            this.text = text?.ToString() ?? "";
-            if (text is HtmlSpanned html)
-            {
-                foreach (var link in html.Links)
-                {
-                    spans.Add((new Android.Text.Style.URLSpan(link.Url), link.Start, link.End, SpanTypes.ExclusiveExclusive));
-                }
-            }
-        }
 
         private int Find(Java.Lang.Object what)
         {
@@ -249,11 +236,6 @@ namespace Android.Text.Style
 
     public class URLSpan : Java.Lang.Object
     {
-        public URLSpan(string url)
-        {
-            URL = url;
-        }
-
         public string URL { get; }
     }
 }

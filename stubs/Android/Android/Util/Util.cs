@@ -8,12 +8,6 @@ namespace Android.Util
     [Register("android/util/AttributeSet", "", "Android.Util.IAttributeSetInvoker")]
     public interface IAttributeSet : IJavaObject
     {
-        int AttributeCount { get; }
-
-        string GetAttributeName(int index);
-
-        string GetAttributeValue(int index);
-
         string GetAttributeValue(string namespaceUri, string name);
     }
 
@@ -32,19 +26,12 @@ namespace Android.Util
 
         public static int Info(string tag, string msg) => Write('I', tag, msg);
 
-        public static int Info(string tag, string format, params object[] args) => Write('I', tag, string.Format(format, args));
-
-        public static int Warn(string tag, string msg) => Write('W', tag, msg);
-
-        public static int Error(string tag, string msg) => Write('E', tag, msg);
-
         public static int Error(string tag, string format, params object[] args) => Write('E', tag, string.Format(format, args));
     }
 
     [Flags]
     public enum Base64Flags
     {
-        Default = 0,
         NoPadding = 1,
         NoWrap = 2,
         UrlSafe = 8,
@@ -74,18 +61,10 @@ namespace Android.Util
             }
             return s;
         }
-
-        public static byte[] Decode(string str, Base64Flags flags)
-        {
-            var s = str.Replace("\n", "").Replace("\r", "").Replace('-', '+').Replace('_', '/');
-            s = s.PadRight(s.Length + (4 - s.Length % 4) % 4, '=');
-            return Convert.FromBase64String(s);
-        }
     }
 
     public enum ComplexUnitType
     {
-        Px = 0,
         Dip = 1,
         Sp = 2,
     }

@@ -17,6 +17,7 @@ namespace Android.Views
         private bool focused;
         private IOnClickListener clickListener;
         private IOnKeyListener keyListener;
+        private ViewTreeObserver treeObserver;
 
         public View(Context context)
         {
@@ -202,17 +203,25 @@ namespace Android.Views
         {
         }
 
-        /// <summary>Queues an action on the UI thread.</summary>
-        public bool Post(Action action)
+        /// <summary>The observer of the layout passes of this view's tree (kept by the top view).</summary>
+        public ViewTreeObserver ViewTreeObserver => RootView.treeObserver ??= new ViewTreeObserver();
+
+        /// <summary>The part of the window that shows: the whole screen, as no keyboard shows on this device.</summary>
+        public void GetWindowVisibleDisplayFrame(Android.Graphics.Rect outRect)
         {
-            AndroidHost.Device.Post(action);
-            return true;
+            outRect.Top = 0;
+            outRect.Bottom = DisplayMetrics.ScreenHeight;
         }
 
-        public bool PostDelayed(Action action, long delayMillis)
+        /// <summary>Asks for a layout pass; once it has run on the UI thread, the tree's
+        /// global-layout listeners are told.</summary>
+        public void RequestLayout()
         {
-            AndroidHost.Device.PostDelayed(action, delayMillis);
-            return true;
+            var observer = RootView.treeObserver;
+            if (observer != null)
+            {
+                AndroidHost.Device.Post(observer.DispatchOnGlobalLayout);
+            }
         }
 
         /// <summary>True when this view and all its parents are visible.</summary>
@@ -328,11 +337,6 @@ namespace Android.Views
         {
         }
 
-        protected ViewGroup(IntPtr javaReference, JniHandleOwnership transfer)
-            : base(javaReference, transfer)
-        {
-        }
-
         public int ChildCount => children.Count;
 
         public View GetChildAt(int index)
@@ -445,6 +449,17 @@ namespace Android.Views
                 }
             }
             return null;
+        }
+    }
+
+    /// <summary>Tells listeners when a layout pass of a view tree has run.</summary>
+    public sealed class ViewTreeObserver : Java.Lang.Object
+    {
+        public event EventHandler GlobalLayout;
+
+        internal void DispatchOnGlobalLayout()
+        {
+            GlobalLayout?.Invoke(this, EventArgs.Empty);
         }
     }
 

@@ -16,20 +16,13 @@ namespace Android.Views
     [Flags]
     public enum GravityFlags
     {
-        NoGravity = 0,
         Left = 3,
-        Right = 5,
-        Top = 48,
-        Bottom = 80,
-        CenterVertical = 16,
-        CenterHorizontal = 1,
         Center = 17,
     }
 
     [Flags]
     public enum SoftInput
     {
-        StateUnspecified = 0,
         AdjustResize = 0x10,
         AdjustPan = 0x20,
     }
@@ -48,18 +41,7 @@ namespace Android.Views
     public enum Keycode
     {
         Unknown = 0,
-        Back = 4,
         Num0 = 7,
-        Num1 = 8,
-        Num2 = 9,
-        Num3 = 10,
-        Num4 = 11,
-        Num5 = 12,
-        Num6 = 13,
-        Num7 = 14,
-        Num8 = 15,
-        Num9 = 16,
-        Enter = 66,
         Del = 67,
     }
 
@@ -67,11 +49,6 @@ namespace Android.Views
     public class KeyEvent : Java.Lang.Object
     {
         private readonly char number;
-
-        public KeyEvent(KeyEventActions action, Keycode code)
-            : this(action, code, '\0')
-        {
-        }
 
         internal KeyEvent(KeyEventActions action, Keycode code, char number)
         {
@@ -205,9 +182,6 @@ namespace Android.Views.InputMethods
     [Flags]
     public enum HideSoftInputFlags
     {
-        None = 0,
-        ImplicitOnly = 1,
-        NotAlways = 2,
     }
 
     /// <summary>Stand-in for android.view.inputmethod.InputMethodManager: keeps whether the soft keyboard shows.</summary>

@@ -10,15 +10,10 @@ namespace Android.Webkit
 {
     public enum ClientError
     {
-        Unknown = -1,
         HostLookup = -2,
         Connect = -6,
-        Io = -7,
         Timeout = -8,
         UnsupportedScheme = -10,
-        FailedSslHandshake = -11,
-        BadUrl = -12,
-        File = -13,
         FileNotFound = -14,
     }
 
@@ -87,11 +82,6 @@ namespace Android.Webkit
         private WebViewClient client;
         private WebChromeClient chrome;
         private int loadGeneration;
-
-        public WebView(Context context)
-            : base(context)
-        {
-        }
 
         public WebView(Context context, IAttributeSet attrs)
             : base(context, attrs)

@@ -19,11 +19,6 @@ namespace Android.Widget
 
         private bool rowsDirty;
 
-        protected AdapterView(Context context)
-            : base(context)
-        {
-        }
-
         protected AdapterView(Context context, IAttributeSet attrs)
             : base(context, attrs)
         {
@@ -132,11 +127,6 @@ namespace Android.Widget
     {
         private IListAdapter adapter;
 
-        public ListView(Context context)
-            : base(context)
-        {
-        }
-
         public ListView(Context context, IAttributeSet attrs)
             : base(context, attrs)
         {
@@ -190,8 +180,6 @@ namespace Android.Widget
     {
         int GroupCount { get; }
 
-        bool HasStableIds { get; }
-
         Java.Lang.Object GetChild(int groupPosition, int childPosition);
 
         long GetChildId(int groupPosition, int childPosition);
@@ -217,11 +205,6 @@ namespace Android.Widget
         private readonly HashSet<int> expanded = new HashSet<int>();
         private readonly List<(int Group, int Child)> positions = new List<(int, int)>();
         private IExpandableListAdapter expandableAdapter;
-
-        public ExpandableListView(Context context)
-            : base(context)
-        {
-        }
 
         public ExpandableListView(Context context, IAttributeSet attrs)
             : base(context, attrs)
@@ -261,11 +244,6 @@ namespace Android.Widget
             bool removed = expanded.Remove(groupPos);
             RowsChanged();
             return removed;
-        }
-
-        public bool IsGroupExpanded(int groupPosition)
-        {
-            return expanded.Contains(groupPosition);
         }
 
         private void Flatten()
@@ -414,7 +392,7 @@ namespace Android.Widget
         }
     }
 
-    /// <summary>Base of list adapters; NotifyDataSetChanged makes the list's rows again.</summary>
+    /// <summary>Base of list adapters.</summary>
     public abstract class BaseAdapter : Java.Lang.Object, IListAdapter
     {
         internal event Action DataChanged;
@@ -426,11 +404,6 @@ namespace Android.Widget
         public abstract long GetItemId(int position);
 
         public abstract View GetView(int position, View convertView, ViewGroup parent);
-
-        public void NotifyDataSetChanged()
-        {
-            DataChanged?.Invoke();
-        }
     }
 
     public abstract class BaseAdapter<T> : BaseAdapter
@@ -466,10 +439,5 @@ namespace Android.Widget
         public abstract View GetGroupView(int groupPosition, bool isExpanded, View convertView, ViewGroup parent);
 
         public abstract bool IsChildSelectable(int groupPosition, int childPosition);
-
-        public void NotifyDataSetChanged()
-        {
-            DataChanged?.Invoke();
-        }
     }
 }

@@ -20,11 +20,6 @@ namespace Android.Widget
             : base(context, attrs)
         {
         }
-
-        protected FrameLayout(IntPtr javaReference, JniHandleOwnership transfer)
-            : base(javaReference, transfer)
-        {
-        }
     }
 
     [Register("android/widget/LinearLayout", DoNotGenerateAcw = true)]
@@ -40,11 +35,6 @@ namespace Android.Widget
         {
         }
 
-        protected LinearLayout(IntPtr javaReference, JniHandleOwnership transfer)
-            : base(javaReference, transfer)
-        {
-        }
-
         public GravityFlags HorizontalGravity { get; private set; }
 
         public void SetHorizontalGravity(GravityFlags horizontalGravity)
@@ -56,11 +46,6 @@ namespace Android.Widget
     [Register("android/widget/RelativeLayout", DoNotGenerateAcw = true)]
     public class RelativeLayout : ViewGroup
     {
-        public RelativeLayout(Context context)
-            : base(context)
-        {
-        }
-
         public RelativeLayout(Context context, IAttributeSet attrs)
             : base(context, attrs)
         {
@@ -70,11 +55,6 @@ namespace Android.Widget
     [Register("android/widget/AbsoluteLayout", DoNotGenerateAcw = true)]
     public class AbsoluteLayout : ViewGroup
     {
-        public AbsoluteLayout(Context context)
-            : base(context)
-        {
-        }
-
         public AbsoluteLayout(Context context, IAttributeSet attrs)
             : base(context, attrs)
         {
@@ -84,54 +64,7 @@ namespace Android.Widget
     [Register("android/widget/ScrollView", DoNotGenerateAcw = true)]
     public class ScrollView : FrameLayout
     {
-        public ScrollView(Context context)
-            : base(context)
-        {
-        }
-
         public ScrollView(Context context, IAttributeSet attrs)
-            : base(context, attrs)
-        {
-        }
-    }
-
-    [Register("android/widget/HorizontalScrollView", DoNotGenerateAcw = true)]
-    public class HorizontalScrollView : FrameLayout
-    {
-        public HorizontalScrollView(Context context)
-            : base(context)
-        {
-        }
-
-        public HorizontalScrollView(Context context, IAttributeSet attrs)
-            : base(context, attrs)
-        {
-        }
-    }
-
-    [Register("android/widget/RadioGroup", DoNotGenerateAcw = true)]
-    public class RadioGroup : LinearLayout
-    {
-        public RadioGroup(Context context)
-            : base(context)
-        {
-        }
-
-        public RadioGroup(Context context, IAttributeSet attrs)
-            : base(context, attrs)
-        {
-        }
-    }
-
-    [Register("android/widget/Space", DoNotGenerateAcw = true)]
-    public sealed class Space : View
-    {
-        public Space(Context context)
-            : base(context)
-        {
-        }
-
-        public Space(Context context, IAttributeSet attrs)
             : base(context, attrs)
         {
         }
@@ -183,38 +116,13 @@ namespace Android.Widget
         }
     }
 
-    [Register("android/widget/ImageButton", DoNotGenerateAcw = true)]
-    public class ImageButton : ImageView
-    {
-        internal override bool TakesTaps => true;
-
-        public ImageButton(Context context)
-            : base(context)
-        {
-        }
-
-        public ImageButton(Context context, IAttributeSet attrs)
-            : base(context, attrs)
-        {
-        }
-    }
-
     [Register("android/widget/ProgressBar", DoNotGenerateAcw = true)]
     public class ProgressBar : View
     {
-        public ProgressBar(Context context)
-            : base(context)
-        {
-        }
-
         public ProgressBar(Context context, IAttributeSet attrs)
             : base(context, attrs)
         {
         }
-
-        public int Progress { get; set; }
-
-        public int Max { get; set; } = 100;
     }
 
     /// <summary>A number picker: a value between MinValue and MaxValue, optionally shown as texts.</summary>
@@ -223,11 +131,6 @@ namespace Android.Widget
     {
         private string[] displayed;
         private int value;
-
-        public NumberPicker(Context context)
-            : base(context)
-        {
-        }
 
         public NumberPicker(Context context, IAttributeSet attrs)
             : base(context, attrs)
@@ -291,11 +194,6 @@ namespace Android.Widget
             UpdateDate(today.Year, today.Month - 1, today.Day);
         }
 
-        public DatePicker(Context context, IAttributeSet attrs)
-            : this(context)
-        {
-        }
-
         public bool CalendarViewShown { get; set; }
 
         public bool SpinnersShown { get; set; }
@@ -350,11 +248,6 @@ namespace Android.Widget
     [Register("android/widget/SearchView", DoNotGenerateAcw = true)]
     public class SearchView : LinearLayout
     {
-        public SearchView(Context context)
-            : base(context)
-        {
-        }
-
         public SearchView(Context context, IAttributeSet attrs)
             : base(context, attrs)
         {
@@ -435,23 +328,9 @@ namespace Android.Widget
             return new Toast(context) { text = text, Duration = duration };
         }
 
-        public static Toast MakeText(Context context, int resId, ToastLength duration)
-        {
-            return MakeText(context, AndroidHost.AppResources.GetString(resId), duration);
-        }
-
-        public void SetText(string s)
-        {
-            text = s;
-        }
-
         public void Show()
         {
             AndroidHost.Device.RecordToast(text);
-        }
-
-        public void Cancel()
-        {
         }
     }
 }

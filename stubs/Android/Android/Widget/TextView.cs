@@ -1,4 +1,4 @@
-// Stand-in for Mono.Android's Android.Widget text views (TextView, Button, EditText, CompoundButton, CheckBox, RadioButton, Switch); part of stubs/Android.
+// Stand-in for Mono.Android's Android.Widget text views (TextView, Button, EditText, CompoundButton, CheckBox, RadioButton); part of stubs/Android.
 using System;
 using System.Text;
 using Android.Content;
@@ -159,9 +159,7 @@ namespace Android.Widget
 
         public enum BufferType
         {
-            Normal = 0,
             Spannable = 1,
-            Editable = 2,
         }
     }
 
@@ -169,11 +167,6 @@ namespace Android.Widget
     public class Button : TextView
     {
         internal override bool TakesTaps => true;
-
-        public Button(Context context)
-            : base(context)
-        {
-        }
 
         public Button(Context context, IAttributeSet attrs)
             : base(context, attrs)
@@ -212,11 +205,6 @@ namespace Android.Widget
     public abstract class CompoundButton : Button
     {
         private bool isChecked;
-
-        protected CompoundButton(Context context)
-            : base(context)
-        {
-        }
 
         protected CompoundButton(Context context, IAttributeSet attrs)
             : base(context, attrs)
@@ -299,11 +287,6 @@ namespace Android.Widget
     [Register("android/widget/CheckBox", DoNotGenerateAcw = true)]
     public class CheckBox : CompoundButton
     {
-        public CheckBox(Context context)
-            : base(context)
-        {
-        }
-
         public CheckBox(Context context, IAttributeSet attrs)
             : base(context, attrs)
         {
@@ -313,26 +296,7 @@ namespace Android.Widget
     [Register("android/widget/RadioButton", DoNotGenerateAcw = true)]
     public class RadioButton : CompoundButton
     {
-        public RadioButton(Context context)
-            : base(context)
-        {
-        }
-
         public RadioButton(Context context, IAttributeSet attrs)
-            : base(context, attrs)
-        {
-        }
-    }
-
-    [Register("android/widget/Switch", DoNotGenerateAcw = true)]
-    public class Switch : CompoundButton
-    {
-        public Switch(Context context)
-            : base(context)
-        {
-        }
-
-        public Switch(Context context, IAttributeSet attrs)
             : base(context, attrs)
         {
         }

@@ -47,12 +47,5 @@ namespace Java.Interop
         public ExportAttribute()
         {
         }
-
-        public ExportAttribute(string name)
-        {
-            Name = name;
-        }
-
-        public string Name { get; }
     }
 }

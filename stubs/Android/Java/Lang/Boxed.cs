@@ -16,8 +16,6 @@ namespace Java.Lang
 
         public int IntValue() => Convert.ToInt32(Value);
 
-        public long LongValue() => Convert.ToInt64(Value);
-
         public float FloatValue() => Convert.ToSingle(Value);
 
         public override bool Equals(object obj) => obj is Number n && n.GetType() == GetType() && Equals(n.Value, Value);

@@ -29,17 +29,6 @@ namespace Java.Lang
             return GetObject<Class>(handle, JniHandleOwnership.DoNotTransfer);
         }
 
-        /// <summary>Java's Class.forName: finds the class by its Java name in the loaded assemblies.</summary>
-        public static Class ForName(string className)
-        {
-            AndroidHost.JniClass cls = AndroidHost.JniRuntime.FindJniClass(className.Replace('.', '/'));
-            if (cls.ManagedType == null && cls.JavaType == null)
-            {
-                throw new ClassNotFoundException(className);
-            }
-            return GetObject<Class>(AndroidHost.JniRuntime.ClassHandle(cls), JniHandleOwnership.DoNotTransfer);
-        }
-
         /// <summary>The public member classes (nested types) of this class.</summary>
         public Class[] GetClasses()
         {
@@ -111,20 +100,6 @@ namespace Java.Lang
                 .Where(m => !m.IsSpecialName)
                 .Select(m => new Java.Lang.Reflect.Method(m))
                 .ToArray();
-        }
-
-        /// <summary>A public method by its Java name and parameter count.</summary>
-        public Java.Lang.Reflect.Method GetMethod(string name, params Class[] parameterTypes)
-        {
-            int count = parameterTypes?.Length ?? 0;
-            foreach (Java.Lang.Reflect.Method method in GetMethods())
-            {
-                if (method.Matches(name) && method.ParameterCount == count)
-                {
-                    return method;
-                }
-            }
-            throw new NoSuchMethodException(name);
         }
 
         /// <summary>The Java name of a managed type: its [Register] name, else its namespace in

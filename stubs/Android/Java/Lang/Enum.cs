@@ -15,9 +15,6 @@ namespace Java.Lang
         /// <summary>Java's name(): the constant's name.</summary>
         public string Name() => AndroidHost.JniRuntime.JavaEnumName(AndroidHost.JniRuntime.GetTarget(Handle));
 
-        /// <summary>Java's ordinal(): the constant's position.</summary>
-        public int Ordinal() => AndroidHost.JniRuntime.JavaEnumOrdinal(AndroidHost.JniRuntime.GetTarget(Handle));
-
         public override string ToString() => Name();
     }
 }

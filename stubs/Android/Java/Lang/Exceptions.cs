@@ -53,19 +53,10 @@ namespace Java.Lang
             : base(message)
         {
         }
-
-        public RuntimeException(string message, System.Exception cause)
-            : base(message, cause)
-        {
-        }
     }
 
     public class NullPointerException : RuntimeException
     {
-        public NullPointerException()
-        {
-        }
-
         public NullPointerException(string message)
             : base(message)
         {
@@ -105,14 +96,6 @@ namespace Java.Lang
 
         public ReflectiveOperationException(string message, System.Exception cause)
             : base(message, cause)
-        {
-        }
-    }
-
-    public class ClassNotFoundException : ReflectiveOperationException
-    {
-        public ClassNotFoundException(string message)
-            : base(message)
         {
         }
     }

@@ -34,9 +34,6 @@ namespace Java.Lang
             private set { handle = value; }
         }
 
-        /// <summary>The handle without making one (for the host's own checks).</summary>
-        internal IntPtr PeekHandle => handle;
-
         protected void SetHandle(IntPtr value, JniHandleOwnership transfer)
         {
             Handle = value;

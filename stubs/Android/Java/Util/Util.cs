@@ -23,19 +23,15 @@ namespace Java.Util
             bits.Clear();
         }
 
-        public bool Get(int bitIndex) => bits.Contains(bitIndex);
-
         public override string ToString() => "{" + string.Join(", ", bits) + "}";
     }
 
     /// <summary>Calendar field numbers as Java gives them.</summary>
     public enum CalendarField
     {
-        Era = 0,
         Year = 1,
         Month = 2,
         DayOfMonth = 5,
-        Date = 5,
         DayOfYear = 6,
         HourOfDay = 11,
         Minute = 12,
@@ -59,23 +55,6 @@ namespace Java.Util
         {
             get => new DateTimeOffset(local).ToUnixTimeMilliseconds();
             set => local = DateTimeOffset.FromUnixTimeMilliseconds(value).LocalDateTime;
-        }
-
-        public int Get(CalendarField field)
-        {
-            switch (field)
-            {
-                case CalendarField.Era: return 1;
-                case CalendarField.Year: return local.Year;
-                case CalendarField.Month: return local.Month - 1;
-                case CalendarField.DayOfMonth: return local.Day;
-                case CalendarField.DayOfYear: return local.DayOfYear;
-                case CalendarField.HourOfDay: return local.Hour;
-                case CalendarField.Minute: return local.Minute;
-                case CalendarField.Second: return local.Second;
-                case CalendarField.Millisecond: return local.Millisecond;
-                default: throw new Java.Lang.IllegalArgumentException("field " + field);
-            }
         }
 
         /// <summary>Sets one field; out-of-range values roll into the next field, as Java's

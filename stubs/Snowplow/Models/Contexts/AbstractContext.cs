@@ -6,8 +6,6 @@ namespace Snowplow.Tracker.Models.Contexts
     /// <summary>A context that can be attached to an event.</summary>
     public interface IContext
     {
-        /// <summary>The context as built, or null before Build has run.</summary>
-        SelfDescribingJson GetJson();
     }
 
     /// <summary>
@@ -32,10 +30,5 @@ namespace Snowplow.Tracker.Models.Contexts
         }
 
         public abstract T Build();
-
-        public SelfDescribingJson GetJson()
-        {
-            return context;
-        }
     }
 }

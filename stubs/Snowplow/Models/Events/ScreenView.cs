@@ -9,7 +9,6 @@ namespace Snowplow.Tracker.Models.Events
     /// <summary>An event the tracker accepts.</summary>
     public interface IEvent
     {
-        IReadOnlyList<IContext> Contexts { get; }
     }
 
     /// <summary>A screen view, named by the screen, built with the Set methods and Build.</summary>
@@ -20,8 +19,6 @@ namespace Snowplow.Tracker.Models.Events
         public string Name { get; private set; }
         public string Id { get; private set; }
         public DateTime Timestamp { get; private set; }
-
-        public IReadOnlyList<IContext> Contexts => contexts.ToList();
 
         public ScreenView SetName(string name)
         {

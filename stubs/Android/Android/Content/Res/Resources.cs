@@ -56,20 +56,5 @@ namespace Android.Content.Res
             }
             return new MemoryStream(File.ReadAllBytes(path), false);
         }
-
-        public string[] List(string path)
-        {
-            var dir = Path.Combine(AndroidHost.AppResources.BaseDirectory, "Assets", path ?? "");
-            if (!Directory.Exists(dir))
-            {
-                return Array.Empty<string>();
-            }
-            var names = Directory.GetFileSystemEntries(dir);
-            for (int i = 0; i < names.Length; i++)
-            {
-                names[i] = Path.GetFileName(names[i]);
-            }
-            return names;
-        }
     }
 }

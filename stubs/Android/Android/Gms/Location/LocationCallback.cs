@@ -41,9 +41,6 @@ namespace Android.Gms.Location
 
         public IList<Android.Locations.Location> Locations { get; }
 
-        /// <summary>The newest position, or null.</summary>
-        public Android.Locations.Location LastLocation => Locations.Count == 0 ? null : Locations[Locations.Count - 1];
-
         public static LocationResult Create(IList<Android.Locations.Location> locations)
         {
             return new LocationResult(new List<Android.Locations.Location>(locations ?? new List<Android.Locations.Location>()));

@@ -139,7 +139,7 @@ namespace Android.Gms.Location
                 throw new ArgumentNullException(nameof(callback));
             }
             SystemServices.RemoveLocationCallback(callback);
-            return new Android.Gms.Tasks.CompletedTask(true);
+            return new Android.Gms.Tasks.CompletedTask();
         }
     }
 }

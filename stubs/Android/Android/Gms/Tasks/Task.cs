@@ -8,24 +8,10 @@ namespace Android.Gms.Tasks
         internal Task()
         {
         }
-
-        public abstract bool IsComplete { get; }
-
-        public abstract bool IsSuccessful { get; }
     }
 
     /// <summary>An operation that finished when it was made.</summary>
     internal sealed class CompletedTask : Task
     {
-        private readonly bool successful;
-
-        public CompletedTask(bool successful)
-        {
-            this.successful = successful;
-        }
-
-        public override bool IsComplete => true;
-
-        public override bool IsSuccessful => successful;
     }
 }

@@ -34,11 +34,6 @@ namespace Android.Net.Wifi
             set { caCertificates = value == null ? null : new[] { value }; }
         }
 
-        public Java.Security.Cert.X509Certificate[] GetCaCertificates()
-        {
-            return caCertificates == null ? null : (Java.Security.Cert.X509Certificate[])caCertificates.Clone();
-        }
-
         /// <summary>Sets the CA certificates that validate the server; null or empty clears them.</summary>
         public void SetCaCertificates(Java.Security.Cert.X509Certificate[] certs)
         {

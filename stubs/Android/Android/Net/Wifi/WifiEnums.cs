@@ -4,8 +4,6 @@ namespace Android.Net.Wifi
     /// <summary>WifiConfiguration.KeyMgmt bit numbers.</summary>
     public enum KeyManagementType
     {
-        None = 0,
-        WpaPsk = 1,
         WpaEap = 2,
         Ieee8021x = 3,
     }
@@ -22,7 +20,6 @@ namespace Android.Net.Wifi
     /// <summary>WifiConfiguration.PairwiseCipher bit numbers.</summary>
     public enum PairwiseCipherType
     {
-        None = 0,
         Tkip = 1,
         Ccmp = 2,
     }
@@ -37,7 +34,6 @@ namespace Android.Net.Wifi
     /// <summary>WifiConfiguration.Status values.</summary>
     public enum WifiStatus
     {
-        Current = 0,
         Disabled = 1,
         Enabled = 2,
     }
@@ -49,32 +45,24 @@ namespace Android.Net.Wifi
         Peap = 0,
         Tls = 1,
         Ttls = 2,
-        Pwd = 3,
         Sim = 4,
         Aka = 5,
-        AkaPrime = 6,
     }
 
     /// <summary>WifiEnterpriseConfig.Phase2 values.</summary>
     public enum WifiPhase2Method
     {
         None = 0,
-        Pap = 1,
-        Mschap = 2,
         Mschapv2 = 3,
-        Gtc = 4,
     }
 
     /// <summary>The status codes of WifiManager.AddNetworkSuggestions / RemoveNetworkSuggestions.</summary>
     public enum NetworkStatus
     {
         SuggestionsSuccess = 0,
-        SuggestionsErrorInternal = 1,
-        SuggestionsErrorAppDisallowed = 2,
         SuggestionsErrorAddDuplicate = 3,
         SuggestionsErrorAddExceedsMaxPerApp = 4,
         SuggestionsErrorRemoveInvalid = 5,
-        SuggestionsErrorAddNotAllowed = 6,
         SuggestionsErrorAddInvalid = 7,
     }
 }

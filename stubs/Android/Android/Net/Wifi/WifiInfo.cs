@@ -14,8 +14,6 @@ namespace Android.Net.Wifi
             this.name = name;
         }
 
-        public static SupplicantState Disconnected { get; } = new SupplicantState("DISCONNECTED");
-
         public static SupplicantState Scanning { get; } = new SupplicantState("SCANNING");
 
         public static SupplicantState Completed { get; } = new SupplicantState("COMPLETED");

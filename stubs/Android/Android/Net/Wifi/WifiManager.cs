@@ -7,7 +7,7 @@ namespace Android.Net.Wifi
 {
     /// <summary>
     /// The Wi-Fi service. The calls that Android reserves for system apps from API 29
-    /// (SetWifiEnabled, AddNetwork, UpdateNetwork, RemoveNetwork, EnableNetwork, Disconnect,
+    /// (SetWifiEnabled, AddNetwork, RemoveNetwork, EnableNetwork, Disconnect,
     /// Reconnect, SaveConfiguration, ConfiguredNetworks) do nothing there, as for an app that
     /// targets the device's API level; network suggestions exist from API 29.
     /// </summary>
@@ -88,25 +88,6 @@ namespace Android.Net.Wifi
                 int id = nextNetworkId++;
                 saved.Add(config.CopyWithId(id));
                 return id;
-            }
-        }
-
-        /// <summary>Replaces the saved network with the config's NetworkId; that id, or -1.</summary>
-        public int UpdateNetwork(WifiConfiguration config)
-        {
-            if (!Legacy || config == null || string.IsNullOrEmpty(config.PlainSsid))
-            {
-                return -1;
-            }
-            lock (sync)
-            {
-                int index = saved.FindIndex(c => c.NetworkId == config.NetworkId);
-                if (index < 0)
-                {
-                    return -1;
-                }
-                saved[index] = config.CopyWithId(config.NetworkId);
-                return config.NetworkId;
             }
         }
 

@@ -11,11 +11,6 @@ namespace AndroidX.AppCompat.App
         public AppCompatActivity()
         {
         }
-
-        protected AppCompatActivity(IntPtr javaReference, JniHandleOwnership transfer)
-            : base(javaReference, transfer)
-        {
-        }
     }
 
     /// <summary>The AppCompat alert dialog (same behaviour as the framework one).</summary>
@@ -25,11 +20,6 @@ namespace AndroidX.AppCompat.App
         internal AlertDialog(Context context)
             : base(context)
         {
-        }
-
-        public void SetMessage(string message)
-        {
-            DialogMessage = message;
         }
 
         public class Builder : Java.Lang.Object
@@ -57,12 +47,6 @@ namespace AndroidX.AppCompat.App
                 return this;
             }
 
-            public Builder SetCancelable(bool cancelable)
-            {
-                this.cancelable = cancelable;
-                return this;
-            }
-
             public Builder SetPositiveButton(string text, EventHandler<DialogClickEventArgs> handler)
             {
                 buttons.Add((-1, text, handler));
@@ -72,12 +56,6 @@ namespace AndroidX.AppCompat.App
             public Builder SetNegativeButton(string text, EventHandler<DialogClickEventArgs> handler)
             {
                 buttons.Add((-2, text, handler));
-                return this;
-            }
-
-            public Builder SetNeutralButton(string text, EventHandler<DialogClickEventArgs> handler)
-            {
-                buttons.Add((-3, text, handler));
                 return this;
             }
 

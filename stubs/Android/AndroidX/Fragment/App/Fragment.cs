@@ -28,11 +28,6 @@ namespace AndroidX.Fragment.App
         {
         }
 
-        protected Fragment(IntPtr javaReference, JniHandleOwnership transfer)
-            : base(javaReference, transfer)
-        {
-        }
-
         internal LifeState State { get; set; }
 
         internal bool InBackStack { get; set; }
@@ -52,22 +47,9 @@ namespace AndroidX.Fragment.App
 
         public string Tag { get; internal set; }
 
-        public Bundle Arguments { get; set; }
-
         public bool IsAdded { get; internal set; }
 
-        public bool IsResumed => State == LifeState.Resumed;
-
-        public bool IsHidden => false;
-
         public bool IsVisible => IsAdded && View != null && View.ParentGroup != null && View.Visibility == ViewStates.Visible;
-
-        public Android.Content.Res.Resources Resources => Android.Content.Res.Resources.Instance;
-
-        public string GetString(int resId)
-        {
-            return Resources.GetString(resId);
-        }
 
         public virtual void OnAttach(Context context)
         {
@@ -181,11 +163,6 @@ namespace AndroidX.Fragment.App
         private FragmentManager fragments;
 
         public FragmentActivity()
-        {
-        }
-
-        protected FragmentActivity(IntPtr javaReference, JniHandleOwnership transfer)
-            : base(javaReference, transfer)
         {
         }
 

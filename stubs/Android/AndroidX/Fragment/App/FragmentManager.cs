@@ -30,7 +30,6 @@ namespace AndroidX.Fragment.App
         internal sealed class Record
         {
             public readonly List<Op> Ops = new List<Op>();
-            public string Name;
         }
 
         private readonly FragmentActivity host;
@@ -87,17 +86,10 @@ namespace AndroidX.Fragment.App
             return null;
         }
 
-        public IList<Fragment> Fragments => added.ToList();
-
         /// <summary>Pops the top back-stack entry (on the UI thread, after what is queued).</summary>
         public void PopBackStack()
         {
             AndroidHost.Device.Post(() => PopBackStackNow());
-        }
-
-        public bool PopBackStackImmediate()
-        {
-            return PopBackStackNow();
         }
 
         internal bool PopBackStackNow()
@@ -136,7 +128,7 @@ namespace AndroidX.Fragment.App
             {
                 return;
             }
-            var record = new Record { Name = name };
+            var record = new Record();
             var target = host.FragmentTarget;
             foreach (var op in ops)
             {
@@ -344,11 +336,6 @@ namespace AndroidX.Fragment.App
             return AddOp(FragmentManager.OpKind.Replace, containerViewId, fragment, tag);
         }
 
-        public FragmentTransaction Remove(Fragment fragment)
-        {
-            return AddOp(FragmentManager.OpKind.Remove, 0, fragment, null);
-        }
-
         public FragmentTransaction AddToBackStack(string name)
         {
             addToBackStack = true;
@@ -370,12 +357,6 @@ namespace AndroidX.Fragment.App
         public int CommitAllowingStateLoss()
         {
             return Commit();
-        }
-
-        public void CommitNow()
-        {
-            committed = true;
-            manager.Execute(ops, false, null);
         }
     }
 

@@ -18,11 +18,6 @@ namespace AndroidX.RecyclerView.Widget
         private LayoutManager layout;
         private bool rowsDirty;
 
-        public RecyclerView(Context context)
-            : base(context)
-        {
-        }
-
         public RecyclerView(Context context, IAttributeSet attrs)
             : base(context, attrs)
         {
@@ -34,11 +29,6 @@ namespace AndroidX.RecyclerView.Widget
         {
             this.layout = layout;
             RowsChanged();
-        }
-
-        public LayoutManager GetLayoutManager()
-        {
-            return layout;
         }
 
         public void SetAdapter(Adapter adapter)
@@ -126,11 +116,6 @@ namespace AndroidX.RecyclerView.Widget
             {
                 DataChanged?.Invoke();
             }
-
-            public void NotifyItemChanged(int position)
-            {
-                DataChanged?.Invoke();
-            }
         }
 
         public abstract class LayoutManager : Java.Lang.Object
@@ -149,8 +134,6 @@ namespace AndroidX.RecyclerView.Widget
             internal int Position { get; set; } = -1;
 
             public int AdapterPosition => Position;
-
-            public int LayoutPosition => Position;
         }
     }
 

@@ -29,11 +29,6 @@ namespace Java.Lang.Reflect
             return AndroidHost.JniRuntime.ToJavaLangObject(value);
         }
 
-        public void Set(Java.Lang.Object obj, Java.Lang.Object value)
-        {
-            SetValue(obj, value);
-        }
-
         public void SetBoolean(Java.Lang.Object obj, bool value)
         {
             SetValue(obj, value);

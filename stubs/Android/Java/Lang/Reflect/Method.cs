@@ -19,10 +19,6 @@ namespace Java.Lang.Reflect
         /// <summary>The Java name: the [Register] name, else the managed name in camel case.</summary>
         public string Name { get; }
 
-        internal int ParameterCount => method.GetParameters().Length;
-
-        internal bool Matches(string name) => Name == name || string.Equals(method.Name, name, StringComparison.OrdinalIgnoreCase);
-
         /// <summary>Calls the method on receiver (null for a static one) with Java arguments.</summary>
         public Java.Lang.Object Invoke(Java.Lang.Object receiver, params Java.Lang.Object[] args)
         {
@@ -98,7 +94,5 @@ namespace Java.Lang.Reflect
             : base(target?.Message, target)
         {
         }
-
-        public System.Exception TargetException => InnerException;
     }
 }

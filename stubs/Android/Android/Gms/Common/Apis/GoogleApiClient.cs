@@ -52,12 +52,10 @@ namespace Android.Gms.Common.Apis
         /// <summary>Builds a <see cref="GoogleApiClient"/>.</summary>
         public class Builder : Java.Lang.Object
         {
-            private readonly Android.Content.Context context;
             private readonly List<Api> apis = new List<Api>();
 
             public Builder(Android.Content.Context context)
             {
-                this.context = context ?? throw new ArgumentNullException(nameof(context));
             }
 
             public Builder AddApi(Api api)
@@ -122,10 +120,6 @@ namespace Android.Gms.Common.Apis
         }
 
         public int StatusCode { get; }
-
-        public bool IsSuccess => StatusCode == CommonStatusCodes.Success;
-
-        public bool HasResolution => Resolution != null;
 
         internal Android.Content.Intent Resolution { get; }
 

@@ -18,19 +18,12 @@ namespace Google.Android.Material.BottomNavigation
         private readonly BottomNavigationMenuView menuView;
         private IOnNavigationItemSelectedListener listener;
 
-        public BottomNavigationView(Context context)
-            : this(context, null)
-        {
-        }
-
         public BottomNavigationView(Context context, IAttributeSet attrs)
             : base(context, attrs)
         {
             menuView = new BottomNavigationMenuView(context);
             AddView(menuView);
         }
-
-        public IMenu Menu => menu;
 
         public int SelectedItemId
         {
@@ -106,11 +99,6 @@ namespace Google.Android.Material.BottomNavigation
             : base(context)
         {
         }
-
-        public BottomNavigationMenuView(Context context, IAttributeSet attrs)
-            : base(context, attrs)
-        {
-        }
     }
 
     /// <summary>One item of the bar: its icon and its title (a small and a large label).</summary>
@@ -118,11 +106,6 @@ namespace Google.Android.Material.BottomNavigation
     public class BottomNavigationItemView : FrameLayout
     {
         private bool isChecked;
-
-        public BottomNavigationItemView(Context context)
-            : base(context)
-        {
-        }
 
         internal BottomNavigationItemView(Context context, AndroidHost.MenuItem item)
             : base(context)

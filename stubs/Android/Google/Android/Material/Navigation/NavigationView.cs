@@ -19,11 +19,6 @@ namespace Google.Android.Material.Navigation
         private readonly LinearLayout list;
         private IOnNavigationItemSelectedListener listener;
 
-        public NavigationView(Context context)
-            : this(context, null)
-        {
-        }
-
         public NavigationView(Context context, IAttributeSet attrs)
             : base(context, attrs)
         {
@@ -32,8 +27,6 @@ namespace Google.Android.Material.Navigation
         }
 
         public IMenu Menu => menu;
-
-        public int HeaderCount => headers.Count;
 
         public View GetHeaderView(int index)
         {
