@@ -16,10 +16,9 @@ namespace MIRINOR.Common.Utils
     /// </summary>
     public class AndroidBug5497Workaround
     {
-        private readonly View mChildOfContent;
-        private readonly ViewGroup.LayoutParams frameLayoutParams;
+        private readonly View content;
         private readonly IWindowManager windowManager;
-        private int usableHeightPrevious;
+        private int lastVisibleHeight;
 
         /// <summary>
         /// Attaches to the first child of the activity's content frame (the view given to
@@ -27,52 +26,42 @@ namespace MIRINOR.Common.Utils
         /// </summary>
         public static void assistActivity(Activity activity, IWindowManager windowManager)
         {
-            var content = activity.FindViewById<FrameLayout>(Android.Resource.Id.Content);
-            if (content == null || content.ChildCount == 0)
+            var frame = activity.FindViewById<FrameLayout>(Android.Resource.Id.Content);
+            if (frame == null || frame.ChildCount == 0)
             {
                 DebugLog.Log("AndroidBug5497Workaround: the activity has no content view yet", DebugLogLevel.WARNING);
                 return;
             }
-            new AndroidBug5497Workaround(content.GetChildAt(0), windowManager);
+            new AndroidBug5497Workaround(frame.GetChildAt(0), windowManager);
         }
 
-        private AndroidBug5497Workaround(View childOfContent, IWindowManager windowManager)
+        private AndroidBug5497Workaround(View content, IWindowManager windowManager)
         {
-            mChildOfContent = childOfContent;
-            frameLayoutParams = childOfContent.LayoutParameters;
+            this.content = content;
             this.windowManager = windowManager;
-            mChildOfContent.ViewTreeObserver.GlobalLayout += (sender, e) => PossiblyResizeChildOfContent();
+            content.ViewTreeObserver.GlobalLayout += (sender, e) => FitToVisibleFrame();
         }
 
-        private void PossiblyResizeChildOfContent()
+        /// <summary>
+        /// Runs after each layout pass; does nothing until the window's visible height changes.
+        /// </summary>
+        private void FitToVisibleFrame()
         {
-            int usableHeightNow = ComputeUsableHeight();
-            if (usableHeightNow != usableHeightPrevious)
+            var frame = new Rect();
+            content.GetWindowVisibleDisplayFrame(frame);
+            int visibleHeight = frame.Bottom - frame.Top;
+            if (visibleHeight == lastVisibleHeight)
             {
-                var metrics = new DisplayMetrics();
-                windowManager.DefaultDisplay.GetMetrics(metrics);
-                int usableHeightSansKeyboard = metrics.HeightPixels;
-                int heightDifference = usableHeightSansKeyboard - usableHeightNow;
-                if (heightDifference > usableHeightSansKeyboard / 4)
-                {
-                    // The keyboard is probably showing.
-                    frameLayoutParams.Height = usableHeightSansKeyboard - heightDifference;
-                }
-                else
-                {
-                    // The keyboard is probably hidden.
-                    frameLayoutParams.Height = usableHeightSansKeyboard;
-                }
-                mChildOfContent.RequestLayout();
-                usableHeightPrevious = usableHeightNow;
+                return;
             }
-        }
+            lastVisibleHeight = visibleHeight;
 
-        private int ComputeUsableHeight()
-        {
-            var r = new Rect();
-            mChildOfContent.GetWindowVisibleDisplayFrame(r);
-            return r.Bottom - r.Top;
+            var display = new DisplayMetrics();
+            windowManager.DefaultDisplay.GetMetrics(display);
+            int screenHeight = display.HeightPixels;
+            bool keyboardCoversScreen = screenHeight - visibleHeight > screenHeight / 4;
+            content.LayoutParameters.Height = keyboardCoversScreen ? visibleHeight : screenHeight;
+            content.RequestLayout();
         }
     }
 }
