@@ -40,23 +40,29 @@ namespace MIRINOR.Droid.Adapter
             if (!string.IsNullOrEmpty(item.imagestring))
             {
                 // Decodes the operator logo from the stored image string. Rows with an empty
-                // string keep whatever image the recycled view showed before.
+                // string show no image.
                 var bitmap = Android.Graphics.BitmapFactory.DecodeStream(new MemoryStream(ContactManager.GetContactImage(item.imagestring)));
                 viewholder.Image.SetImageBitmap(bitmap);
             }
+            else
+            {
+                viewholder.Image.SetImageBitmap(null);
+            }
             
             viewholder.Contact.Text = item.tel;
-            // Click handlers are added with += on every bind. A recycled holder keeps the handlers
-            // from earlier binds, so one tap can fire several intents, some for items shown
-            // earlier.
-            viewholder.Contact.Click += delegate {
+            // Click handlers from the previous bind are removed before new ones are added, so a
+            // recycled holder only reacts for the item it currently shows.
+            if (viewholder.ContactClick != null) viewholder.Contact.Click -= viewholder.ContactClick;
+            viewholder.ContactClick = delegate {
                 Intent dialIntent = new Intent(Android.Content.Intent.ActionDial);
                 dialIntent.SetData(Android.Net.Uri.Parse("tel:" + item.tel));
                 context.StartActivity(dialIntent);
             };
+            viewholder.Contact.Click += viewholder.ContactClick;
 
             viewholder.Email.Text = item.email;
-            viewholder.Email.Click += delegate {
+            if (viewholder.EmailClick != null) viewholder.Email.Click -= viewholder.EmailClick;
+            viewholder.EmailClick = delegate {
 
                 // The email field holds either an address or a web link. Text containing "@" is
                 // treated as an address and sent through ActionSend.
@@ -79,6 +85,7 @@ namespace MIRINOR.Droid.Adapter
                     context.StartActivity(viewIntent);
                 }
             };
+            viewholder.Email.Click += viewholder.EmailClick;
 
             viewholder.Website.Text = item.website;
             string websiteUrl = item.website;
@@ -86,11 +93,13 @@ namespace MIRINOR.Droid.Adapter
                 websiteUrl = "http://" + websiteUrl;
             }
 
-            viewholder.Website.Click += delegate {
+            if (viewholder.WebsiteClick != null) viewholder.Website.Click -= viewholder.WebsiteClick;
+            viewholder.WebsiteClick = delegate {
                 var viewIntent = new Intent(Android.Content.Intent.ActionView);
                 viewIntent.SetData(Android.Net.Uri.Parse(websiteUrl));
                 context.StartActivity(viewIntent);
             };
+            viewholder.Website.Click += viewholder.WebsiteClick;
             DebugLog.Log(false, this, "OnBindViewHolder", DebugLogLevel.DEBUG, true);
 
         }
@@ -123,6 +132,9 @@ namespace MIRINOR.Droid.Adapter
             public TextView Contact { get; set; }
             public TextView Email { get; set; }
             public TextView Website { get; set; }
+            public EventHandler ContactClick;
+            public EventHandler EmailClick;
+            public EventHandler WebsiteClick;
 
             public ContactUsViewHolder(View view) : base(view)
             {
