@@ -67,12 +67,8 @@ namespace MIRINOR.Droid.Adapter
             viewholder.Type.Text = item.description;
 
             int imageResourceId = this.GetOperatorLogo(item.opname);
-            // Unknown operators leave the image unset, so a recycled view can still show a
-            // previous operator's logo.
-            if (imageResourceId != 0)
-            {
-                viewholder.Image.SetImageResource(imageResourceId);
-            }
+            // Unknown operators give 0, which clears the image, so a recycled view shows no logo.
+            viewholder.Image.SetImageResource(imageResourceId);
 
             // When distance is not shown, the Distance view is not cleared, so recycled rows can
             // keep stale text.
