@@ -107,7 +107,7 @@ namespace MIRINOR.Droid.Helper
 
 						DebugLog.Log ($" selectedConfig is :  {selectedConfig}");
 
-						res = manager.AddNetwork (selectedConfig);
+						res = selectedConfig != null ? manager.AddNetwork (selectedConfig) : -1;
 						DebugLog.Log ($"Add Network Code {res}");
 						//success, use this
 						if (res >= 0) {
@@ -139,7 +139,7 @@ namespace MIRINOR.Droid.Helper
 								DebugLog.Log("Setup EAP");
 								selectedConfig = setupAkaOrEapWifiConfig(ssid, EAP_PEAP, user, password);
 							}
-							res = manager.AddNetwork(selectedConfig);
+							res = selectedConfig != null ? manager.AddNetwork(selectedConfig) : -1;
 							DebugLog.Log("Add Network Code " + res.ToString());
 							if (res >= 0)
 							{
@@ -611,6 +611,11 @@ namespace MIRINOR.Droid.Helper
 			eConfig.Password = password;
 
 			var certificates = GetCertificate(context);
+			if (certificates == null || certificates.Length == 0)
+			{
+				DebugLog.Log("- WifiHelper.setupPeap18: CA certificate unavailable");
+				return null;
+			}
 			if (certificates != null && certificates.Length > 0)
 			{
 				if ((int)Build.VERSION.SdkInt >= (int)BuildVersionCodes.N)
