@@ -99,11 +99,12 @@ namespace MIRINOR.Droid
             
 #pragma warning disable CA1416 // This call site is reachable on all platforms. 'StreamWriter.StreamWriter(string, bool)' is unsupported on: 'ios'
             // Null, empty and whitespace-only messages are skipped.
-            if (IsDebug && !string.IsNullOrWhiteSpace(message))
+            string? logPath = IsDebug ? getPath() : null;
+            if (IsDebug && !string.IsNullOrWhiteSpace(message) && !string.IsNullOrEmpty(logPath))
             {
-                // Opened in append mode and disposed on every message. An empty path from getPath
-                // makes this constructor throw.
-                using (StreamWriter writer = new StreamWriter(getPath(), true))
+                // Opened in append mode and disposed on every message. Nothing is written when
+                // getPath returns an empty path.
+                using (StreamWriter writer = new StreamWriter(logPath, true))
                 {
                     // The timestamp is followed directly by the message, and WriteLine plus "\n"
                     // leaves a blank line after each entry.
