@@ -92,5 +92,15 @@ namespace MIRINOR.Droid.Util
             else
                 applyCustomTypeFace(textpaint, newType, textSize, color);
         }
+
+        public override void UpdateDrawState(TextPaint ds)
+        {
+            updateDrawState(ds);
+        }
+
+        public override void UpdateMeasureState(TextPaint paint)
+        {
+            updateMeasureState(paint);
+        }
     }
 }

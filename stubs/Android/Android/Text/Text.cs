@@ -232,6 +232,16 @@ namespace Android.Text.Style
         }
 
         public string Family { get; }
+
+        public virtual void UpdateDrawState(TextPaint ds)
+        {
+            ds.SetTypeface(Android.Graphics.Typeface.Create(Family, ds.Typeface?.Style ?? 0));
+        }
+
+        public virtual void UpdateMeasureState(TextPaint paint)
+        {
+            UpdateDrawState(paint);
+        }
     }
 
     public class URLSpan : Java.Lang.Object
