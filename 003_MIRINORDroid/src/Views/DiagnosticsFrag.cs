@@ -354,9 +354,9 @@ namespace MIRINOR.Droid.Views
 							string formattedCurrSSID = d.ssid.Replace("\"", "");
 							string formattedSSID = r.Ssid.Replace("\"", "");
 
-							d.ch_bandwidth = GetChannelWidthString(r.ChannelWidth);
+							string scanBandwidth = GetChannelWidthString(r.ChannelWidth);
 
-							d.AddWifi(r.Ssid, r.Bssid, r.Capabilities, d.ch_bandwidth ?? "", r.Frequency.ToString() ?? "", r.OperatorFriendlyName?.ToString() ?? "", "", "", "");
+							d.AddWifi(r.Ssid, r.Bssid, r.Capabilities, scanBandwidth ?? "", r.Frequency.ToString() ?? "", r.OperatorFriendlyName?.ToString() ?? "", "", "", "");
 
 							if (formattedCurrSSID.Equals(formattedSSID))
 							{
