@@ -138,7 +138,13 @@ namespace MIRINOR.Droid.Views
 				//Get the lists
 				var allCategories = FaqManager.GetCategories();
 				var allCategoryGroups = FaqManager.GetCategoryGroups();
-				mAdapter = new FaqExpandableListViewAdapter(this.Context, allCategories, allCategoryGroups);
+				if (activeFilter == "")
+					mAdapter = new FaqExpandableListViewAdapter(this.Context, allCategories, allCategoryGroups);
+				else
+				{
+					var list = FaqManager.GetCategoriesBySearch(activeFilter);
+					mAdapter = new FaqExpandableListViewAdapter(this.Context, list.GetCategories(), list.GetCategoryGroups());
+				}
 				Activity.RunOnUiThread(() =>
 				{
 					listView.SetAdapter(mAdapter);
