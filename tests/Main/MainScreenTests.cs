@@ -134,6 +134,15 @@ namespace MIRINOR.Tests
             Assert.Equal("Showing All Hotspots", Text("bottomLabel"));
             Assert.False(Shown("h_locationHotspotEmpty"));
             Assert.Equal(HotspotManager.GetHotspotGroups().Count, Texts("hotspot_lookup_operator").Count);
+
+            // A cleared query lists every hotspot again, and the map button shows those.
+            Device.Type("m_hotspotSearch", "zzzz");
+            Device.Type("m_hotspotSearch", "");
+            Assert.True(Device.FindView("mapImage").Clickable);
+            Device.Type("m_hotspotSearch", "Library");
+            Device.Type("m_hotspotSearch", "");
+            Device.Tap("mapImage");
+            Assert.Equal(HotspotManager.GetHotspotGroups().Count, Scripts().Count(s => s.StartsWith("addMarker(")));
         }
 
         [Fact]

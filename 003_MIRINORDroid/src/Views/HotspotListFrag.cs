@@ -124,8 +124,8 @@ namespace MIRINOR.Droid.Views
             // Either test passing counts as online; offline, a dialog is shown instead of the map.
             if (NetInfo.HasNetworkConnection || NetInfo.IsWiFiConnected) {
                 DebugLog.Log("Has Internet");
-                // Nearby results are sent only while no search has run; after any search the
-                // filtered list takes over, even when the query was cleared later.
+                // Nearby results are sent while no typed search is active; clearing the query
+                // drops the filtered list.
                 if (nearByHotspots != null && filteredHotspots == null)
                 {
                     // An empty list leaves OneMapViewFrag.search as it was, so the map may show an
@@ -207,6 +207,7 @@ namespace MIRINOR.Droid.Views
                 }
                 nearby = false;
             } else {
+                filteredHotspots = null;
 
                 // A cached position of exactly 0,0 is taken to mean no fix, so the full list is
                 // used.
@@ -230,8 +231,7 @@ namespace MIRINOR.Droid.Views
 
         public void ShowDetails()
         {
-            // In nearby mode the map button is only switched off for an empty list, never switched
-            // back on here.
+            // In nearby mode the map button is switched off for an empty list and on otherwise.
             if (nearby == true)
             {
                 if(fullHotspot)
@@ -243,6 +243,9 @@ namespace MIRINOR.Droid.Views
                 if(hotspots == null || hotspots.Count == 0){
 					mapImage.SetBackgroundResource(Resource.Drawable.map_deactivated);
                     mapImage.Clickable = false;
+                } else {
+                    mapImage.SetBackgroundResource(Resource.Drawable.map_normal);
+                    mapImage.Clickable = true;
                 }
             }else{
 
@@ -390,6 +393,12 @@ namespace MIRINOR.Droid.Views
 				task.ContinueWith((t1) =>
 				{
 					progress.Dismiss();
+					// Left before the load finished: the next view loads again.
+					if (Activity == null)
+					{
+						loaded = false;
+						return;
+					}
 					ShowDetails();
 					initialised = true;
 				}, TaskScheduler.FromCurrentSynchronizationContext());
