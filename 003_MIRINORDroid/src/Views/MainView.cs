@@ -308,9 +308,9 @@ namespace MIRINOR.Droid.Views
 
             }else if(requestCode == 102){
 
-                // This cast throws when the tagged fragment is another screen, because every
+                // The tagged fragment may be another screen, because every
                 // screen shares the tag.
-                OneMapViewFrag oneMapViewFrag = (OneMapViewFrag)SupportFragmentManager.FindFragmentByTag("OneMapFrag");
+                OneMapViewFrag oneMapViewFrag = SupportFragmentManager.FindFragmentByTag("OneMapFrag") as OneMapViewFrag;
 
                 if(requestCode == 102 && resultCode == Result.Ok && oneMapViewFrag != null  && oneMapViewFrag.IsVisible){
                     oneMapViewFrag.OnActivityResult(requestCode, (int)Result.Ok, data);
