@@ -30,6 +30,9 @@ namespace MIRINOR.Droid.Views
         public static bool setupFromMoreMenu = false;
         public Activity currentActivity;
 
+        public MoreMenuFrag() {
+        }
+
         public MoreMenuFrag(Activity activity) {
             currentActivity = activity;
         }
@@ -203,7 +206,7 @@ namespace MIRINOR.Droid.Views
         public override void OnResume()
         {
             base.OnResume();
-            ZenraDorApp.CurrentActivity = currentActivity;
+            ZenraDorApp.CurrentActivity = currentActivity ?? Activity;
         }
 
 
