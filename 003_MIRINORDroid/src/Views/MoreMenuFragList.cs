@@ -195,7 +195,10 @@ namespace MIRINOR.Droid.Views
 			});
 			task.ContinueWith((t) =>
 			{
-				Activity.RunOnUiThread(() =>
+				var activity = Activity;
+				if (activity == null)
+					return;
+				activity.RunOnUiThread(() =>
 				{
 
 					if ((currentloc != null))
