@@ -27,6 +27,10 @@ namespace MIRINOR.Droid.Views
         
         private NewsItem _news; 
 
+        public NewsDetailFrag()
+        {
+        }
+
         public NewsDetailFrag(NewsItem news)
         {
             _news = news;
@@ -54,6 +58,12 @@ namespace MIRINOR.Droid.Views
             base.OnCreateView(inflater, container, savedInstanceState);
 
             DebugLog.Log(true, this, "OnCreateView");
+
+            if (_news == null)
+            {
+                ((FragmentActivity)this.Context).SupportFragmentManager.PopBackStack();
+                return null;
+            }
 
             View v = inflater.Inflate(Resource.Layout.NewsDetailLayout, null);
 
