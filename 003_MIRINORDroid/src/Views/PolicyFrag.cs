@@ -40,9 +40,9 @@ namespace MIRINOR.Droid.Views
 
 
 			var datafile = PrivacyPolicyManager.GetPrivPolicy();
-			// Base64 so LoadData takes the HTML as is; ASCII turns non-ASCII characters into '?'.
-			var html = Android.Util.Base64.EncodeToString(Encoding.ASCII.GetBytes(datafile), Android.Util.Base64Flags.NoPadding);
-			_webview.LoadData(html, "text/html", "base64");
+			// Base64 so LoadData takes the HTML as is; UTF-8 keeps non-ASCII characters intact.
+			var html = Android.Util.Base64.EncodeToString(Encoding.UTF8.GetBytes(datafile), Android.Util.Base64Flags.NoPadding);
+			_webview.LoadData(html, "text/html; charset=utf-8", "base64");
 
 			MIRINOR.Common.DebugLog.Log(false, this, "OnCreateView", DebugLogLevel.Normal, true);
 			return view;
