@@ -229,9 +229,9 @@ namespace MIRINOR.Droid.Views
                             btnRetry.Visibility = ViewStates.Gone;
                             btnProceed.Visibility = ViewStates.Visible;
                             btnProceed.Text = "Proceed";
-                            // Each pass through a success path adds the handler again on top of
-                            // the one from OnCreateView. The proceed logic can then run more than
-                            // once per tap.
+                            // Detached first so the handler from OnCreateView is not added again.
+                            // The proceed logic then runs once per tap.
+                            btnProceed.Click -= BtnProceed_Click;
                             btnProceed.Click += BtnProceed_Click;
                             spinner.Visibility = ViewStates.Gone;
                         }
@@ -258,7 +258,7 @@ namespace MIRINOR.Droid.Views
                         }
                         return;
                     }
-                    DisplayResult(wifisetup);
+                    DisplayResult(t.IsFaulted ? (int)Enums.AddWifiNetworkStatusCode.STATUS_ERROR_INTERNAL_ERROR : wifisetup);
                 });
             }, TaskScheduler.FromCurrentSynchronizationContext());
             task.Start();
@@ -286,6 +286,7 @@ namespace MIRINOR.Droid.Views
                         instText1.Visibility = ViewStates.Visible;
                         btnProceed.Text = "Proceed";
                         btnProceed.Visibility = ViewStates.Visible;
+                        btnProceed.Click -= BtnProceed_Click;
                         btnProceed.Click += BtnProceed_Click;
                         detailText.Visibility = ViewStates.Gone;
                         spinner.Visibility = ViewStates.Gone;
@@ -305,6 +306,7 @@ namespace MIRINOR.Droid.Views
                         btnRetry.Visibility = ViewStates.Gone;
                         btnProceed.Text = "Proceed";
                         btnProceed.Visibility = ViewStates.Visible;
+                        btnProceed.Click -= BtnProceed_Click;
                         btnProceed.Click += BtnProceed_Click;
                         instText1.Visibility = ViewStates.Gone;
                         spinner.Visibility = ViewStates.Gone;
@@ -321,6 +323,7 @@ namespace MIRINOR.Droid.Views
                         instText1.Visibility = ViewStates.Visible;
                         btnProceed.Text = "Proceed";
                         btnProceed.Visibility = ViewStates.Visible;
+                        btnProceed.Click -= BtnProceed_Click;
                         btnProceed.Click += BtnProceed_Click;
                         detailText.Visibility = ViewStates.Gone;
                         spinner.Visibility = ViewStates.Gone;
@@ -339,6 +342,7 @@ namespace MIRINOR.Droid.Views
                     btnRetry.Visibility = ViewStates.Gone;
                     btnProceed.Visibility = ViewStates.Visible;
                     btnProceed.Text = "Proceed";
+                    btnProceed.Click -= BtnProceed_Click;
                     btnProceed.Click += BtnProceed_Click;
                     instText1.Visibility = ViewStates.Gone;
                     spinner.Visibility = ViewStates.Gone;
@@ -534,7 +538,7 @@ namespace MIRINOR.Droid.Views
                 Activity.RunOnUiThread(() =>
                 {
                     DebugLog.Log("The wifisetup value is " + wifisetup.ToString());
-                    DisplayResult(wifisetup);
+                    DisplayResult(t.IsFaulted ? (int)Enums.AddWifiNetworkStatusCode.STATUS_ERROR_INTERNAL_ERROR : wifisetup);
                 });
             }, TaskScheduler.FromCurrentSynchronizationContext());
             task.Start();
