@@ -22,6 +22,10 @@ namespace MIRINOR.Droid.Views
         bool permissionreqstarted = false;
         ProgressDialog progress;
 
+        public SetupInfoFrag()
+        {
+        }
+
         public SetupInfoFrag(View pview)//constructor
         {
             parentview = pview;
@@ -75,10 +79,11 @@ namespace MIRINOR.Droid.Views
             var task = new Task(() =>
             {
                 // Loops until preparation succeeds or the user picks Proceed. The flags are shared
-                // with dialog callbacks on the UI thread, and the loop keeps calling PrepareSystem
-                // while the dialog is open.
+                // with dialog callbacks on the UI thread, and the loop waits while the dialog is
+                // open.
                 bool stopPrepare = false;
                 bool showDialog = true;
+                var choice = new System.Threading.ManualResetEventSlim(true);
                 do
                 {
                     try
@@ -88,7 +93,7 @@ namespace MIRINOR.Droid.Views
                         bool successprep = false;
                         DebugLog.Log("The successprep value is " + successprep.ToString());
                         DebugLog.Log("Show Dialog value is " + showDialog.ToString());
-                        if (UpgradeManager.PrepareSystem(PreferenceHelper.GetValueOrDefault("autoupdate", false)))
+                        if (TryPrepareSystem())
                         {
                             // Both flags together mark the Info step done, so OnCreate skips it on
                             // the next launch.
@@ -105,6 +110,7 @@ namespace MIRINOR.Droid.Views
                                 if (activity != null)
                                 {
                                     var dialog = new AlertDialog.Builder(activity);
+                                    choice.Reset();
                                     activity.RunOnUiThread(() =>
                                     {
                                         AlertDialog alert = dialog.Create();
@@ -127,6 +133,7 @@ namespace MIRINOR.Droid.Views
                                             showDialog = false;
 
                                         });
+                                        alert.DismissEvent += (s, a) => choice.Set();
                                         alert.Show();
                                     });
                                 }
@@ -135,6 +142,7 @@ namespace MIRINOR.Droid.Views
                             // Shows the error dialog once per failure; only Retry enables it
                             // again.
                             showDialog = false;
+                            choice.Wait();
                         }
                     }
                     catch (Exception e)
@@ -161,6 +169,19 @@ namespace MIRINOR.Droid.Views
             //Start background task
             task.Start();
             DebugLog.Log(false, this, "InitiateBackgroundWorker", DebugLogLevel.UI, true);
+        }
+
+        private bool TryPrepareSystem()
+        {
+            try
+            {
+                return UpgradeManager.PrepareSystem(PreferenceHelper.GetValueOrDefault("autoupdate", false));
+            }
+            catch (Exception e)
+            {
+                DebugLog.Log("Exception Occurred" + e.Message, DebugLogLevel.Error);
+                return false;
+            }
         }
 
         void ShowTerms()//show terms fragment

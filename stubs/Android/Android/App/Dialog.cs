@@ -149,7 +149,8 @@ namespace Android.App
             Hide();
             if (was)
             {
-                DismissEvent?.Invoke(this, EventArgs.Empty);
+                // As on Android, the dismiss listener runs later on the UI thread, not inside Dismiss.
+                AndroidHost.Device.Post(() => DismissEvent?.Invoke(this, EventArgs.Empty));
             }
         }
 
