@@ -189,7 +189,7 @@ namespace MIRINOR.Tests
             ToOtp(0);
             string good = session.Otp("65-" + Mobile);
             string wrong = good == "000000" ? "111111" : "000000";
-            for (int i = 0; i < ZenraDorConfig.OtpRetries - 1; i++)
+            for (int i = 0; i < ZenraDorConfig.OtpRetries; i++)
             {
                 Device.Type("otpview", wrong);
                 Device.Tap("setupotp_btnNext");

@@ -318,14 +318,14 @@ namespace MIRINOR.Droid.Views
                 return;
             }
 
-            // A try is used up before the provider is called, so with OtpRetries at 3 only two
-            // codes are ever sent; the third click goes straight to the limit dialog. Clicks
+            // A try is used up before the provider is called, so with OtpRetries at 3 three
+            // codes are sent; the fourth click goes straight to the limit dialog. Clicks
             // rejected for no network or a wrong length use no try.
             retryCount = retryCount - 1;
 
             // Once tries run out, MainView is started with ClearTask and NewTask, which clears the
             // whole task, so this screen and the dialog shown just before go away with it.
-            if (retryCount <= 0)
+            if (retryCount < 0)
             {
                 processing = false;
 
