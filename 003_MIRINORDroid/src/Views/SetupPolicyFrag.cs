@@ -45,10 +45,10 @@ namespace MIRINOR.Droid.Views
 			acceptBtn.Click += Acceptbtn_Click;
 
 			var datafile = PrivacyPolicyManager.GetPrivPolicy();
-			// The policy is base64-encoded so LoadData takes it byte for byte; ASCII encoding
-			// turns any non-ASCII character into '?'.
-			var html = Android.Util.Base64.EncodeToString(Encoding.ASCII.GetBytes(datafile), Android.Util.Base64Flags.NoPadding);
-			_webview.LoadData(html, "text/html", "base64");
+			// The policy is base64-encoded so LoadData takes it byte for byte; UTF-8 encoding
+			// keeps non-ASCII characters intact.
+			var html = Android.Util.Base64.EncodeToString(Encoding.UTF8.GetBytes(datafile), Android.Util.Base64Flags.NoPadding);
+			_webview.LoadData(html, "text/html; charset=utf-8", "base64");
 
 			MIRINOR.Common.DebugLog.Log(false, this, "OnCreateView", DebugLogLevel.Normal, true);
 			return view;
