@@ -490,8 +490,14 @@ public partial class Resource
         // aapt resource value: 0x7F080076
         public const int nonetwork = 0x7F080076;
 
+        // aapt resource value: 0x7F0800A4
+        public const int nricError = 0x7F0800A4;
+
         // aapt resource value: 0x7F080077
         public const int nricLbl = 0x7F080077;
+
+        // aapt resource value: 0x7F0800A5
+        public const int nrictxt = 0x7F0800A5;
 
         // aapt resource value: 0x7F080078
         public const int number_picker = 0x7F080078;

@@ -72,6 +72,8 @@ namespace MIRINOR.Droid.Views
             starhubbtn.Click += Starhubbtn_Click;
 
             nricLbl = view.FindViewById<TextView>(Resource.Id.nricLbl);
+            nrictxt = view.FindViewById<EditText>(Resource.Id.nrictxt);
+            nricError = view.FindViewById<TextView>(Resource.Id.nricError);
             nrictxt.RequestFocus();
             nrictxt.FocusChange += Nrictxt_FocusChange;
 
