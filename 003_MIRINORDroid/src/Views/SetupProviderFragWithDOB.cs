@@ -62,14 +62,23 @@ namespace MIRINOR.Droid.Views
         ProgressDialog progress;
         DateTime dobTxt;
 
+        public SetupProviderFragWithDOB()
+        {
+        }
+
         public SetupProviderFragWithDOB(bool fromMoreMenu)
         {
             this.fromMoreMenu = fromMoreMenu;
+            Bundle args = new Bundle();
+            args.PutBoolean("fromMoreMenu", fromMoreMenu);
+            Arguments = args;
         }
 
         public override void OnCreate(Android.OS.Bundle savedInstanceState)
         {
             base.OnCreate(savedInstanceState);
+            if (Arguments != null)
+                fromMoreMenu = Arguments.GetBoolean("fromMoreMenu", fromMoreMenu);
             MultieplatformApp.WogaaTracker.TrackScreenView("Registration");
         }
 

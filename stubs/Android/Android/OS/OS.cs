@@ -113,6 +113,16 @@ namespace Android.OS
             return map.Count;
         }
 
+        public void PutBoolean(string key, bool value)
+        {
+            Put(key, value);
+        }
+
+        public bool GetBoolean(string key, bool defaultValue)
+        {
+            return Get(key) is bool value ? value : defaultValue;
+        }
+
         public void PutParcelableArrayList(string key, IList<IParcelable> value)
         {
             Put(key, value);

@@ -47,6 +47,8 @@ namespace AndroidX.Fragment.App
 
         public string Tag { get; internal set; }
 
+        public Bundle Arguments { get; set; }
+
         public bool IsAdded { get; internal set; }
 
         public bool IsVisible => IsAdded && View != null && View.ParentGroup != null && View.Visibility == ViewStates.Visible;
