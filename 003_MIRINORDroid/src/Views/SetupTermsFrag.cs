@@ -39,10 +39,10 @@ namespace MIRINOR.Droid.Views
             _webview.SetWebChromeClient(new WebChromeClient());
             myview.FindViewById<Button>(Resource.Id.acceptbtn).Click += Acceptbtn_Click;
             string html = TOCManager.GetTOC();
-            // ASCII encoding turns any non-ASCII character into '?'; base64 keeps characters such
+            // UTF-8 encoding keeps non-ASCII characters intact; base64 keeps characters such
             // as '#' and '%' from being read as URL syntax by LoadData.
-            string base64 = Android.Util.Base64.EncodeToString(System.Text.Encoding.ASCII.GetBytes(html), Android.Util.Base64Flags.NoPadding);
-            _webview.LoadData(base64, "text/html", "base64");
+            string base64 = Android.Util.Base64.EncodeToString(System.Text.Encoding.UTF8.GetBytes(html), Android.Util.Base64Flags.NoPadding);
+            _webview.LoadData(base64, "text/html; charset=utf-8", "base64");
             DebugLog.Log(false, this, "OnCreateView", DebugLogLevel.UI, true);
             return myview;
         }
