@@ -341,8 +341,7 @@ namespace MIRINOR.Droid.Views
             // arrive as integer codes in the result list.
             if (requestCode == 0)
             {
-                // The dialog is not cancelable, so each result path must dismiss it; an Ok result
-                // with no list leaves it showing.
+                // The dialog is not cancelable, so each result path must dismiss it.
                 progressDialog = new ProgressDialog(ZenraDorApp.CurrentActivity);
                 progressDialog.SetTitle("Loading");
                 progressDialog.SetMessage("Please wait...");
@@ -362,7 +361,7 @@ namespace MIRINOR.Droid.Views
                             switch (code)
                             {
                                 // Only code 0 runs myAction; codes 1 and 2 show an error, and any
-                                // other code does nothing.
+                                // other code only dismisses the dialog.
                                 case 0 /* PostConnect.NETWORK_CONNECTED*/:
                                     {
                                         SetupHelper.MethodToProceed(h, myAction, progressDialog);
@@ -378,8 +377,17 @@ namespace MIRINOR.Droid.Views
                                         SetupHelper.ShowErrorAlert(ErrorManager.NETWORK_REMOVE_DUPLICATE, progressDialog);
                                         break;
                                     }
+                                default:
+                                    {
+                                        progressDialog.Dismiss();
+                                        break;
+                                    }
                             }
                         }
+                    }
+                    else
+                    {
+                        progressDialog.Dismiss();
                     }
                 }
                 else
