@@ -33,6 +33,10 @@ namespace MIRINOR.Droid.Views
 
         #region Constructor
 
+        public SetupWelcomeFrag()
+        {
+        }
+
         public SetupWelcomeFrag(View pview)
         {
             parentview = pview;
@@ -60,6 +64,10 @@ namespace MIRINOR.Droid.Views
             View myview = inflater.Inflate(Resource.Layout.setup_welcome, null);
             btnProceed = myview.FindViewById<Button>(Resource.Id.setup_proceedbtn);
             btnProceed.Click += BtnProceed_Click;
+            if (parentview == null)
+            {
+                parentview = Activity?.FindViewById(Android.Resource.Id.Content) ?? myview;
+            }
             DebugLog.Log(false, this, "OnCreateView", DebugLogLevel.UI, true);
             return myview;
         }
@@ -67,9 +75,6 @@ namespace MIRINOR.Droid.Views
         private void BtnProceed_Click(object sender, EventArgs e)
         {
             DebugLog.Log(true, this, "BtnProceed_Click", DebugLogLevel.UI, true);
-            // Reset right before the check, so the guard never blocks a tap.
-            permissionreqstarted = false;
-
             if (!permissionreqstarted)
             {
                 permissionreqstarted = true;
@@ -82,6 +87,13 @@ namespace MIRINOR.Droid.Views
                 }
             }
             DebugLog.Log(false, this, "BtnProceed_Click", DebugLogLevel.UI, true);
+        }
+
+        public override void OnResume()
+        {
+            base.OnResume();
+            // Reset when the screen comes back, e.g. after the permission dialog closes.
+            permissionreqstarted = false;
         }
 
         public void OnExitDialog()
