@@ -246,11 +246,12 @@ namespace MIRINOR.Droid.Views
             public override bool ShouldOverrideUrlLoading(WebView view, string url)
             {
                 // Only this exact privacy URL opens outside the app. Starting an activity from the
-                // application context needs NewTask on many Android versions, and that flag is not
+                // application context needs NewTask on many Android versions, so that flag is
                 // set here.
                 if (url == "https://www.ookla.com/privacy")
                 {
                     Intent intent = new Intent(Intent.ActionView);
+                    intent.AddFlags(ActivityFlags.NewTask);
                     intent.SetData(Android.Net.Uri.Parse(url));
                     Android.App.Application.Context.StartActivity(intent);
                 }
