@@ -95,10 +95,8 @@ namespace MIRINOR.Droid.Views
                     {
                         string localVersion = UpgradeManager.GetPackageVersion().version;
                         string repoVersion = UpgradeManager.GetVersion().version;
-                        // Ordinal string comparison, not numeric. For example, "10.0" sorts below
-                        // "9.0", so a packaged version is treated as newer only by character
-                        // order.
-                        if (string.Compare(localVersion, repoVersion) > 0)
+                        // Numeric version comparison, so "10.0" sorts above "9.0".
+                        if (VersionHelper.MakeVersion(localVersion).CompareTo(VersionHelper.MakeVersion(repoVersion)) > 0)
                         {
                             UpgradeManager.PrepareDefaultData(true);
                             FileNativeHelper.CopyResourceToLocal($"Content{FileNativeHelper.GetSeperator()}data.txt", overwrite: true);
@@ -151,8 +149,8 @@ namespace MIRINOR.Droid.Views
                     {
                         DebugLog.Log("Preparing to load system.", DebugLogLevel.INFO);
                         var currentVersion = VersionHelper.MakeVersion(UpgradeManager.GetVersion().version);
-                        // Uses VersionHelper for a proper version comparison, unlike the string
-                        // comparison in the setup branch.
+                        // Uses VersionHelper for a proper version comparison, as in the setup
+                        // branch.
                         if (VersionHelper.MakeVersion(UpgradeManager.GetPackageVersion().version).CompareTo(currentVersion) > 0)
                         {
                             UpgradeManager.PrepareDefaultData(true);
