@@ -98,6 +98,8 @@ namespace MIRINOR.Droid.Views
 			});
 			t1.ContinueWith((t) =>
 			{
+				if (Activity == null)
+					return;
 				Activity.RunOnUiThread(() =>
 				{
 					// A stored version-mismatch time overrides the HasUpgrade result: within 24
@@ -266,7 +268,6 @@ namespace MIRINOR.Droid.Views
 				// is only reached when HasNetworkConnection is false but Wi-Fi reports connected.
 				if (NetInfo.HasNetworkConnection)
 				{
-					updateProgress.Dismiss();
 					AlertDialog.Builder alert1 = new AlertDialog.Builder(Context);
 					alert1.SetTitle("Warning");
 					var message = MIRINOR.Common.Manager.UpgradeManager.getDownloadPromptMessage();
@@ -275,15 +276,16 @@ namespace MIRINOR.Droid.Views
 					alert1.SetNegativeButton("Cancel", (senderAlert, args) => { });
 					Activity.RunOnUiThread(() =>
 					{
+						updateProgress.Dismiss();
 						alert1.Create().Show();
 					});
 					return;
 				}
 				else if (!NetInfo.HasNetworkConnection && !NetInfo.IsWiFiConnected)
 				{
-					updateProgress.Dismiss();
 					Activity.RunOnUiThread(() =>
 					{
+						updateProgress.Dismiss();
 						updateBtn.Enabled = false;
 						updateBtn.SetBackgroundResource(Resource.Drawable.small_green_round_rect_opaque);
 						PreferenceHelper.AddOrUpdateValue("versionmismatchupdatetime", DateTime.MinValue);
