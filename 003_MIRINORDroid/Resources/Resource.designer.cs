@@ -364,6 +364,9 @@ public partial class Resource
         // aapt resource value: 0x7F080050
         public const int list_item_thumbnail = 0x7F080050;
 
+        // aapt resource value: 0x7F0800A6
+        public const int m1btn = 0x7F0800A6;
+
         // aapt resource value: 0x7F080051
         public const int m_hotspotSearch = 0x7F080051;
 
@@ -559,6 +562,9 @@ public partial class Resource
         // aapt resource value: 0x7F080089
         public const int simpleExpandableListText = 0x7F080089;
 
+        // aapt resource value: 0x7F0800A7
+        public const int singtelbtn = 0x7F0800A7;
+
         // aapt resource value: 0x7F08008A
         public const int siteFragment = 0x7F08008A;
 
@@ -570,6 +576,9 @@ public partial class Resource
 
         // aapt resource value: 0x7F08008D
         public const int SplashParentLayout = 0x7F08008D;
+
+        // aapt resource value: 0x7F0800A8
+        public const int starhubbtn = 0x7F0800A8;
 
         // aapt resource value: 0x7F08008E
         public const int terms_webview = 0x7F08008E;

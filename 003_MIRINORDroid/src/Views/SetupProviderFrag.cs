@@ -67,6 +67,9 @@ namespace MIRINOR.Droid.Views
 
             View view = inflater.Inflate(Resource.Layout.fragment_setup_provider, null);
 
+            m1btn = view.FindViewById<ImageView>(Resource.Id.m1btn);
+            singtelbtn = view.FindViewById<ImageView>(Resource.Id.singtelbtn);
+            starhubbtn = view.FindViewById<ImageView>(Resource.Id.starhubbtn);
             m1btn.Click += M1btn_Click;
             singtelbtn.Click += Singtelbtn_Click;
             starhubbtn.Click += Starhubbtn_Click;
