@@ -666,7 +666,10 @@ namespace MIRINOR.Droid.Helper
 				if ((int)Build.VERSION.SdkInt >= (int)BuildVersionCodes.Q)
 				{
 					eConfig.DomainSuffixMatch = GetDomain();
-					eConfig.SetCaCertificates(GetCertificate(context));
+					var certificates = GetCertificate(context);
+					if (certificates == null || certificates.Length == 0)
+						return null;
+					eConfig.SetCaCertificates(certificates);
 				}
 				if ((int)Build.VERSION.SdkInt > (int)BuildVersionCodes.Q)
 				{
