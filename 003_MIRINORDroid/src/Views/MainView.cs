@@ -251,7 +251,7 @@ namespace MIRINOR.Droid.Views
             base.OnActivityResult(requestCode, resultCode, data);
 
             // Request code 0 is the answer to a request to add network settings; the progress
-            // dialog stays up until a helper closes it or the result is not Ok.
+            // dialog stays up until a helper closes it, or is dismissed when no code continues.
             if (requestCode == 0)
             {
                 progressDialog = new ProgressDialog(ZenraDorApp.CurrentActivity);
@@ -269,7 +269,7 @@ namespace MIRINOR.Droid.Views
                     {
                         DebugLog.Log("if data != null");
                         // One status code per offered network: 0 continues with myAction, 1 and 2
-                        // show errors, other codes are ignored.
+                        // show errors, other codes only dismiss the dialog.
                         IList<Java.Lang.Integer> hh = data.GetIntegerArrayListExtra("android.provider.extra.WIFI_NETWORK_RESULT_LIST");
 
                         foreach (var ee in hh)
@@ -296,8 +296,17 @@ namespace MIRINOR.Droid.Views
 
                                         break;
                                     }
+                                default:
+                                    {
+                                        progressDialog.Dismiss();
+                                        break;
+                                    }
                             }
                         }
+                    }
+                    else
+                    {
+                        progressDialog.Dismiss();
                     }
                 }
                 else
