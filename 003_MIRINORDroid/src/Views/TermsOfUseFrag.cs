@@ -34,10 +34,10 @@ namespace MIRINOR.Droid.Views
             // browser.
             _webview.SetWebViewClient(new WebViewClient());
             string s = TOCManager.GetTOC();
-            // ASCII encoding turns every non-ASCII character into '?'. Base64 is used so that '#'
+            // UTF-8 encoding keeps non-ASCII characters intact. Base64 is used so that '#'
             // and '%' in the HTML are not treated as URL syntax by LoadData.
-            var data = Android.Util.Base64.EncodeToString(Encoding.ASCII.GetBytes(s), Android.Util.Base64Flags.NoPadding);
-            _webview.LoadData(data, "text/html", "base64");
+            var data = Android.Util.Base64.EncodeToString(Encoding.UTF8.GetBytes(s), Android.Util.Base64Flags.NoPadding);
+            _webview.LoadData(data, "text/html; charset=utf-8", "base64");
             DebugLog.Log(false, this, "OnCreateView", DebugLogLevel.DEBUG, true);
             return view;
         }
