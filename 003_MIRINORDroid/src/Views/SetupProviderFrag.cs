@@ -46,17 +46,26 @@ namespace MIRINOR.Droid.Views
         private bool fromMoreMenu = false;
         private ProgressDialog progress;
 
+        public SetupProviderFrag()
+        {
+        }
+
         /// <summary>
         /// fromMoreMenu decides how the password step is shown and how Cancel navigates.
         /// </summary>
         public SetupProviderFrag(bool fromMoreMenu) : base()
         {
             this.fromMoreMenu = fromMoreMenu;
+            Bundle args = new Bundle();
+            args.PutBoolean("fromMoreMenu", fromMoreMenu);
+            Arguments = args;
         }
 
         public override void OnCreate(Bundle savedInstanceState)
         {
             base.OnCreate(savedInstanceState);
+            if (Arguments != null)
+                fromMoreMenu = Arguments.GetBoolean("fromMoreMenu", fromMoreMenu);
         }
 
         public override View OnCreateView(LayoutInflater inflater, ViewGroup container, Bundle savedInstanceState)
