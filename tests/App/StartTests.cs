@@ -1,4 +1,4 @@
-// Issue 2: the app starts as Android starts it and shows the first setup step.
+// The app starts as Android starts it and shows the first setup step.
 using AndroidHost;
 using Xunit;
 

@@ -1,4 +1,4 @@
-// Issue 7: launch routing through ZenraDorApp and SplashView, and the gates on the way.
+// Launch routing through ZenraDorApp and SplashView, and the gates on the way.
 using System;
 using System.IO;
 using System.Linq;

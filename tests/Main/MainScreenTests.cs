@@ -1,4 +1,4 @@
-// Issue 5: the main screen's jobs: map, hotspots, news, speed test, More, exit, location.
+// The main screen's jobs: map, hotspots, news, speed test, More, exit, location.
 using System;
 using System.Collections.Generic;
 using System.Globalization;
@@ -56,7 +56,7 @@ namespace MIRINOR.Tests
         }
 
         [Fact]
-        public void Job1MapDrawsAMarkerPerGroupMovesToAFixAndGivesWayToTheListOffline()
+        public void MapDrawsAMarkerPerGroupMovesToAFixAndGivesWayToTheListOffline()
         {
             session.CompleteSetupWithoutRegistration();
             Assert.Equal("file:///android_asset/map/map.html", ((WebView)Device.FindView("myWebView")).Url);
@@ -82,7 +82,7 @@ namespace MIRINOR.Tests
         }
 
         [Fact]
-        public void Job2HotspotListShowsAllWithoutAFixAndARowOpensTheMapZoomedOnIt()
+        public void HotspotListShowsAllWithoutAFixAndARowOpensTheMapZoomedOnIt()
         {
             session.CompleteSetupWithoutRegistration();
             Device.Tap("btnList");
@@ -146,7 +146,7 @@ namespace MIRINOR.Tests
         }
 
         [Fact]
-        public void Job3MarkerTapListsTheGroupsAtThatPointAndBackReturnsToTheMap()
+        public void MarkerTapListsTheGroupsAtThatPointAndBackReturnsToTheMap()
         {
             session.CompleteSetupWithoutRegistration();
             Assert.Equal("ok", Device.Js("ItemClicked", "103.8486,1.3752"));
@@ -161,7 +161,7 @@ namespace MIRINOR.Tests
         }
 
         [Fact]
-        public void Job4NewsShowsTheTopItemTheListAndTheBadgeAndOpeningOneMarksItRead()
+        public void NewsShowsTheTopItemTheListAndTheBadgeAndOpeningOneMarksItRead()
         {
             session.CompleteSetupWithoutRegistration();
             var news = NewsManager.GetNews();
@@ -206,7 +206,7 @@ namespace MIRINOR.Tests
         }
 
         [Fact]
-        public void Job5SpeedTestLoadsThePageOnlineAndOffersRetryOffline()
+        public void SpeedTestLoadsThePageOnlineAndOffersRetryOffline()
         {
             session.CompleteSetupWithoutRegistration();
             Device.Tap("navigation_speedtest");
@@ -233,7 +233,7 @@ namespace MIRINOR.Tests
         }
 
         [Fact]
-        public void Job6MoreMenuShowsStatusVersionAppIdAndTheHotspotOfTheBssid()
+        public void MoreMenuShowsStatusVersionAppIdAndTheHotspotOfTheBssid()
         {
             session.CompleteSetupWithoutRegistration();
             Device.Set("bssid", "02:4d:31:00:01:10");
@@ -264,7 +264,7 @@ namespace MIRINOR.Tests
         }
 
         [Fact]
-        public void Job6MoreMenuShowsTheOperatorAndDateAfterRegistration()
+        public void MoreMenuShowsTheOperatorAndDateAfterRegistration()
         {
             foreach (var id in new[] { "info_nextbtn", "acceptbtn", "done_btn", "setup_proceedbtn" })
             {
@@ -291,7 +291,7 @@ namespace MIRINOR.Tests
         }
 
         [Fact]
-        public void Job7BackAsksToExitOnTheMapAndGoesBackFromTheNewsDetailAndTheList()
+        public void BackAsksToExitOnTheMapAndGoesBackFromTheNewsDetailAndTheList()
         {
             session.CompleteSetupWithoutRegistration();
             Device.Tap("btnList");
@@ -322,7 +322,7 @@ namespace MIRINOR.Tests
         }
 
         [Fact]
-        public void Job8LocationOnOffAndFixesReachTheMapAndTheList()
+        public void LocationOnOffAndFixesReachTheMapAndTheList()
         {
             Device.Set("locationservice", "off");
             session.CompleteSetupWithoutRegistration();

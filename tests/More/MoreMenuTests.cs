@@ -1,4 +1,4 @@
-// Issue 6: the More-menu and ChangeMenu screens: update content, FAQ, contact, terms, policy, diagnostics, notifications.
+// The More-menu and ChangeMenu screens: update content, FAQ, contact, terms, policy, diagnostics, notifications.
 using System;
 using System.Collections.Generic;
 using System.IO;

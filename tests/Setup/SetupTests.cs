@@ -1,4 +1,4 @@
-// Issue 4: the first-run setup steps, each driven on the stand-in device from a fresh start.
+// The first-run setup steps, each driven on the stand-in device from a fresh start.
 using System;
 using System.Diagnostics;
 using System.Linq;
@@ -18,7 +18,7 @@ namespace MIRINOR.Tests
     {
         const string Mobile = "91234567";
 
-        // ---- one test per job ----
+        // ---- the jobs ----
 
         [Fact]
         public void InfoNextPreparesTheServersContent()
