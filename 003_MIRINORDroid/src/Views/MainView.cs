@@ -265,18 +265,18 @@ namespace MIRINOR.Droid.Views
                 DebugLog.Log("data:" + data);
                 if (resultCode == Result.Ok)
                 {
-                    if (data != null && data.HasExtra("android.provider.extra.WIFI_NETWORK_RESULT_LIST"))
+                    if (data != null && data.HasExtra(Android.Provider.Settings.ExtraWifiNetworkResultList))
                     {
                         DebugLog.Log("if data != null");
                         // One status code per offered network: 0 continues with myAction, 1 and 2
                         // show errors, other codes only dismiss the dialog.
-                        IList<Java.Lang.Integer> hh = data.GetIntegerArrayListExtra("android.provider.extra.WIFI_NETWORK_RESULT_LIST");
+                        IList<Java.Lang.Integer> results = data.GetIntegerArrayListExtra(Android.Provider.Settings.ExtraWifiNetworkResultList);
 
-                        foreach (var ee in hh)
+                        foreach (var result in results)
                         {
-                            var ll = (int)ee;
-                            DebugLog.Log("code:" + ll);
-                            switch (ll)
+                            var code = (int)result;
+                            DebugLog.Log("code:" + code);
+                            switch (code)
                             {
                                 case 0:
                                     {

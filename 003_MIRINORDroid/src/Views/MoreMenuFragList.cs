@@ -67,16 +67,16 @@ namespace MIRINOR.Droid.Views
 
 			myList.ItemClick += MyList_ItemClick1;
 
-			TextView t1 = view.FindViewById<TextView>(Resource.Id.configurelabel);
-			TextView t2 = view.FindViewById<TextView>(Resource.Id.configureservicetxt);
-			TextView t4 = view.FindViewById<TextView>(Resource.Id.configuredateTxt);
-			TextView t5 = view.FindViewById<TextView>(Resource.Id.appid);
-			string tt = MIRINOR.Common.Portable.PreferenceHelper.GetValueOrDefault(ZenraDorConfig.application_id, "");
-			if (!(string.IsNullOrWhiteSpace(tt)))
+			TextView configureLabel = view.FindViewById<TextView>(Resource.Id.configurelabel);
+			TextView configureServiceTxt = view.FindViewById<TextView>(Resource.Id.configureservicetxt);
+			TextView configureDateTxt = view.FindViewById<TextView>(Resource.Id.configuredateTxt);
+			TextView appIdTxt = view.FindViewById<TextView>(Resource.Id.appid);
+			string appId = MIRINOR.Common.Portable.PreferenceHelper.GetValueOrDefault(ZenraDorConfig.application_id, "");
+			if (!(string.IsNullOrWhiteSpace(appId)))
 			{
-				t5.Text = tt;
+				appIdTxt.Text = appId;
 			}
-			t5.Click += AppIdText_Click;
+			appIdTxt.Click += AppIdText_Click;
 
 			versionTxt = view.FindViewById<TextView>(Resource.Id.versionTxt);
 			versionTxt.Text = "Version " + Application.Context.ApplicationContext.PackageManager.GetPackageInfo(Application.Context.ApplicationContext.PackageName, 0).VersionName;
@@ -88,13 +88,13 @@ namespace MIRINOR.Droid.Views
 
 			if (!MIRINOR.Common.Portable.PreferenceHelper.GetValueOrDefault("configured", false))
 			{
-				t1.Text = "";
-				t2.Text = "Not Configured";
-				t4.Text = "";
+				configureLabel.Text = "";
+				configureServiceTxt.Text = "Not Configured";
+				configureDateTxt.Text = "";
 			}
 			else
 			{
-				t1.Text = "Configured for";
+				configureLabel.Text = "Configured for";
 				bool simmode = MIRINOR.Common.Portable.PreferenceHelper.GetValueOrDefault("simmode", false);
 				string op = MIRINOR.Common.Portable.PreferenceHelper.GetValueOrDefault("operator", "");
 				if (simmode)
@@ -103,16 +103,16 @@ namespace MIRINOR.Droid.Views
 					// "X SIM".
 					op += " SIM";
 				}
-				t2.Text = op;
+				configureServiceTxt.Text = op;
 
-				string data = MIRINOR.Common.Portable.PreferenceHelper.GetValueOrDefault("configdate", "");
-				if (data != "")
+				string configDate = MIRINOR.Common.Portable.PreferenceHelper.GetValueOrDefault("configdate", "");
+				if (configDate != "")
 				{
-					t4.Text = "Last Configured on " + data;
+					configureDateTxt.Text = "Last Configured on " + configDate;
 				}
 				else
 				{
-					t4.Text = "";
+					configureDateTxt.Text = "";
 				}
 			}
             
@@ -157,11 +157,11 @@ namespace MIRINOR.Droid.Views
 		void AppIdText_Click(object sender, System.EventArgs e)
 		{
 
-			string tt = MIRINOR.Common.Portable.PreferenceHelper.GetValueOrDefault(ZenraDorConfig.application_id, "");
+			string appId = MIRINOR.Common.Portable.PreferenceHelper.GetValueOrDefault(ZenraDorConfig.application_id, "");
 			// The copy runs even when no ID is stored, in which case an empty string goes to the
 			// clipboard.
 			clipboard = (ClipboardManager)Activity.GetSystemService(Context.ClipboardService);
-			var clip = ClipData.NewPlainText("label", tt);
+			var clip = ClipData.NewPlainText("label", appId);
 			clipboard.PrimaryClip = clip;
 			if (clipboard.HasPrimaryClip)
 			{
