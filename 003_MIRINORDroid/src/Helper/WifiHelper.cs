@@ -82,7 +82,7 @@ namespace MIRINOR.Droid.Helper
 						}
 						DebugLog.Log ($" currentapiVersion :  {currentapiVersion}");
 						string ssid;
-						if (currentapiVersion >= 23)
+						if (currentapiVersion >= (int)BuildVersionCodes.M)
 						{
 							DebugLog.Log ($"SSID : Quoted");
 							ssid = WIRLESSSGXSSID;
@@ -97,7 +97,7 @@ namespace MIRINOR.Droid.Helper
 						// configure authentication protocol
 						WifiConfiguration selectedConfig;
 
-						if ((int) Build.VERSION.SdkInt >= (int) BuildVersionCodes.JellyBeanMr2) {
+						if (Build.VERSION.SdkInt >= BuildVersionCodes.JellyBeanMr2) {
 							DebugLog.Log("Setup PEAP");
 							selectedConfig = setupPeap18(Application.Context, ssid, user, password);
 						} else {
@@ -124,12 +124,12 @@ namespace MIRINOR.Droid.Helper
 							return returnValue;
 						}
 						// failed, try without zenraDor quoted
-						if (currentapiVersion < 23)
+						if (currentapiVersion < (int)BuildVersionCodes.M)
 						{
 							DebugLog.Log ("Retrying Without Quote in SSID");
 							ssid = WIRLESSSGXSSID_Q;
 
-							if ((int)Build.VERSION.SdkInt >= (int)BuildVersionCodes.JellyBeanMr2)
+							if (Build.VERSION.SdkInt >= BuildVersionCodes.JellyBeanMr2)
 							{
 								DebugLog.Log("Setup PEAP");
 								selectedConfig = setupPeap18(Application.Context, ssid, user, password);
@@ -209,7 +209,7 @@ namespace MIRINOR.Droid.Helper
 							return returnValue;
 						}
 
-						if ((int)Build.VERSION.SdkInt >= (int)BuildVersionCodes.JellyBeanMr2)
+						if (Build.VERSION.SdkInt >= BuildVersionCodes.JellyBeanMr2)
 						{
 							DebugLog.Log("Entered if - SDk > JB");
 							if (method == "AKA")
@@ -225,7 +225,7 @@ namespace MIRINOR.Droid.Helper
 						{
 							DebugLog.Log("Entered else - SDk < JB");
 							String ssid;
-							if (currentapiVersion >= 23)
+							if (currentapiVersion >= (int)BuildVersionCodes.M)
 							{
 								ssid = WIRLESSSGXSSID;
 							}
@@ -292,7 +292,7 @@ namespace MIRINOR.Droid.Helper
 		}
 		public static bool CheckApplicablePatch()
         {
-			if ((int)Build.VERSION.SdkInt > (int)BuildVersionCodes.Q)
+			if (Build.VERSION.SdkInt > BuildVersionCodes.Q)
             {
 				var patch = Build.VERSION.SecurityPatch;
 				var applicableDate = new DateTime(2021, 2, 5);
@@ -440,7 +440,7 @@ namespace MIRINOR.Droid.Helper
 
 				if (!noEnterpriseFieldType) {
 					DebugLog.Log($" 3 not a noEnterpriseFieldType ");
-					if ((int)Build.VERSION.SdkInt <= (int)BuildVersionCodes.EclairMr1)
+					if (Build.VERSION.SdkInt <= BuildVersionCodes.EclairMr1)
 					{
 						wcefSetValue.Invoke(wcefPhase2.Get (selectedConfig), new Java.Lang.String(ENTERPRISE_PHASE2));
 					} else
@@ -546,7 +546,7 @@ namespace MIRINOR.Droid.Helper
 
 			int currentapiVersion = (int)Build.VERSION.SdkInt;
 			String ssid = null;
-			if (currentapiVersion >= 23)
+			if (currentapiVersion >= (int)BuildVersionCodes.M)
             {
 				 ssid = WIRLESSSGXSSID_Q;
 			}
@@ -579,7 +579,7 @@ namespace MIRINOR.Droid.Helper
 			DebugLog.Log ("+ WifiHelper.setupAkaSim18");
 
 			string ssid;
-			if ((int)Build.VERSION.SdkInt >= (int)BuildVersionCodes.M)
+			if (Build.VERSION.SdkInt >= BuildVersionCodes.M)
 			{
 				ssid = WIRLESSSGXSSID;
         	} else
@@ -618,7 +618,7 @@ namespace MIRINOR.Droid.Helper
 			}
 			if (certificates != null && certificates.Length > 0)
 			{
-				if ((int)Build.VERSION.SdkInt >= (int)BuildVersionCodes.N)
+				if (Build.VERSION.SdkInt >= BuildVersionCodes.N)
 				{
 					eConfig.SetCaCertificates(certificates);
 				}
@@ -627,7 +627,7 @@ namespace MIRINOR.Droid.Helper
 					eConfig.CaCertificate = certificates[0];
 				}
 			}
-			if ((int)Build.VERSION.SdkInt >= (int)BuildVersionCodes.M)
+			if (Build.VERSION.SdkInt >= BuildVersionCodes.M)
 			{
 				var domain = GetDomain();
 				if (!string.IsNullOrEmpty(domain))
@@ -663,7 +663,7 @@ namespace MIRINOR.Droid.Helper
 
 				WifiNetworkSuggestion.Builder suggestionBuilder = new WifiNetworkSuggestion.Builder().SetSsid(ssid);
 
-				if ((int)Build.VERSION.SdkInt >= (int)BuildVersionCodes.Q)
+				if (Build.VERSION.SdkInt >= BuildVersionCodes.Q)
 				{
 					eConfig.DomainSuffixMatch = GetDomain();
 					var certificates = GetCertificate(context);
@@ -671,7 +671,7 @@ namespace MIRINOR.Droid.Helper
 						return null;
 					eConfig.SetCaCertificates(certificates);
 				}
-				if ((int)Build.VERSION.SdkInt > (int)BuildVersionCodes.Q)
+				if (Build.VERSION.SdkInt > BuildVersionCodes.Q)
 				{
 					suggestionBuilder.SetCredentialSharedWithUser(true);
 				}
@@ -842,7 +842,7 @@ namespace MIRINOR.Droid.Helper
 			DebugLog.Log ("+ WifiHelper.ToEnableNetwork");
 			try {
 				manager.Disconnect ();
-				if ((int)Build.VERSION.SdkInt < (int)BuildVersionCodes.O) {
+				if (Build.VERSION.SdkInt < BuildVersionCodes.O) {
 					manager.SaveConfiguration ();
 				}
 				manager.SetWifiEnabled (false);
