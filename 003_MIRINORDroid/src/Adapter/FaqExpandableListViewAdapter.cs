@@ -74,7 +74,7 @@ namespace MIRINOR.Droid.Adapter
                 convertView = layoutInflater.Inflate(Resource.Layout.simple_expandable_list_item_2, null);
             }
 
-            TextView txtListChild = (TextView)convertView.FindViewById<TextView>(Resource.Id.list_item_text);
+            TextView txtListChild = convertView.FindViewById<TextView>(Resource.Id.list_item_text);
             string childText = (string)GetChild(groupPosition, childPosition);
             txtListChild.Text = childText;
 

@@ -25,7 +25,7 @@ namespace MIRINOR.Droid.Helper
 
             try
             {
-                var shiftingMode = (Field)menuView.Class.GetDeclaredField("mShiftingMode");
+                var shiftingMode = menuView.Class.GetDeclaredField("mShiftingMode");
                 shiftingMode.Accessible = true;
                 shiftingMode.SetBoolean(menuView, false);
                 shiftingMode.Accessible = false;

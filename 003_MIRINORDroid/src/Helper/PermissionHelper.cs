@@ -36,7 +36,7 @@ namespace MIRINOR.Droid.Helper
         // Requests the read storage permission.
         public static int RequestReadPermission(Activity act, View layout)
         {
-            if (ContextCompat.CheckSelfPermission((Context)act, Manifest.Permission.ReadExternalStorage) == Permission.Granted)
+            if (ContextCompat.CheckSelfPermission(act, Manifest.Permission.ReadExternalStorage) == Permission.Granted)
             {
                 return 1;
             }
@@ -65,7 +65,7 @@ namespace MIRINOR.Droid.Helper
         // Requests the write storage permission.
         public static int RequestWritePermission(Activity act, View layout)
         {
-            if (ContextCompat.CheckSelfPermission((Context)act, Manifest.Permission.WriteExternalStorage) == Permission.Granted)
+            if (ContextCompat.CheckSelfPermission(act, Manifest.Permission.WriteExternalStorage) == Permission.Granted)
             {
                 return 1;
             }
@@ -93,7 +93,7 @@ namespace MIRINOR.Droid.Helper
         public static int RequestLocationPermission(Activity act, View layout)
         {
             // Only fine location is checked, but both coarse and fine are requested.
-            if (ContextCompat.CheckSelfPermission((Context)act, Manifest.Permission.AccessFineLocation) == Permission.Granted)
+            if (ContextCompat.CheckSelfPermission(act, Manifest.Permission.AccessFineLocation) == Permission.Granted)
             {
                 return 1;
             }
@@ -122,9 +122,9 @@ namespace MIRINOR.Droid.Helper
         {
             // Any one of the three SMS permissions counts as granted; SendSms is checked but never
             // requested.
-            if (ContextCompat.CheckSelfPermission((Context)act, Manifest.Permission.ReadSms) == Permission.Granted
-                || ContextCompat.CheckSelfPermission((Context)act, Manifest.Permission.ReceiveSms) == Permission.Granted
-                || ContextCompat.CheckSelfPermission((Context)act, Manifest.Permission.SendSms) == Permission.Granted)
+            if (ContextCompat.CheckSelfPermission(act, Manifest.Permission.ReadSms) == Permission.Granted
+                || ContextCompat.CheckSelfPermission(act, Manifest.Permission.ReceiveSms) == Permission.Granted
+                || ContextCompat.CheckSelfPermission(act, Manifest.Permission.SendSms) == Permission.Granted)
             {
                 return 1;
             }

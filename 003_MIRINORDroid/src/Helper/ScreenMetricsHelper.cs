@@ -23,7 +23,7 @@ namespace MIRINOR.Droid.Helper
             try
             {
                 var displayMetrics = new DisplayMetrics();
-                var windowManager = ((Context)ZenraDorApp.Instance).ApplicationContext.GetSystemService(Android.Content.Context.WindowService).JavaCast<IWindowManager>();
+                var windowManager = ZenraDorApp.Instance.ApplicationContext.GetSystemService(Android.Content.Context.WindowService).JavaCast<IWindowManager>();
 
                 // If there is no window manager or the read fails, 0 is returned.
                 if (windowManager != null)

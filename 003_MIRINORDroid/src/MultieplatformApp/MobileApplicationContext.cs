@@ -17,7 +17,7 @@ namespace MultieplatformApp
             // The schema must be set before the payload below is wrapped with it.
             this.schema = "iglu:com.snowplowanalytics.mobile/application/jsonschema/1-0-0";
             this.context = new Snowplow.Tracker.Models.SelfDescribingJson(this.schema, this.data);
-            return (MobileApplicationContext)this;
+            return this;
         }
     }
 }

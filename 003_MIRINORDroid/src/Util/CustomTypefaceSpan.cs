@@ -40,7 +40,7 @@ namespace MIRINOR.Droid.Util
         {
             // A paint with no typeface counts as style 0, so nothing is faked.
             TypefaceStyle style = paint.Typeface?.Style ?? 0;
-            style &= (TypefaceStyle)~typeface.Style;
+            style &= ~typeface.Style;
             if (((int)style & 1) != 0)
             {
                 paint.FakeBoldText = true;
@@ -59,7 +59,7 @@ namespace MIRINOR.Droid.Util
         private static void applyCustomTypeFace(Paint paint, Typeface typeface, int i, Color c)
         {
             TypefaceStyle style = paint.Typeface?.Style ?? 0;
-            style &= (TypefaceStyle)~typeface.Style;
+            style &= ~typeface.Style;
             if (((int)style & 1) != 0)
             {
                 paint.FakeBoldText = true;

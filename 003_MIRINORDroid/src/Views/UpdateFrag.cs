@@ -197,7 +197,7 @@ namespace MIRINOR.Droid.Views
 					{
 						updateProgress.Dismiss();
 						PreferenceHelper.AddOrUpdateValue("versionmismatchupdatetime", DateTime.MinValue);
-						var activity = ZenraDorApp.CurrentActivity as Activity;
+						var activity = ZenraDorApp.CurrentActivity;
 						if (activity != null)
 						{
 							var alertDialog = new AlertDialog.Builder(activity);
