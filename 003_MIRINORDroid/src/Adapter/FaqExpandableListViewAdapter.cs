@@ -44,10 +44,9 @@ namespace MIRINOR.Droid.Adapter
 
         public override Java.Lang.Object GetChild(int groupPosition, int childPosition)
         {
-            List<string> childList = new List<string>();
-            // TryGetValue sets childList to null when the key is missing, throwing away the list
-            // created above, so a missing title throws here.
-            listChild.TryGetValue(listGroup[groupPosition], out childList);
+            // TryGetValue sets childList to null when the key is missing, so a missing title
+            // throws here.
+            listChild.TryGetValue(listGroup[groupPosition], out List<string> childList);
             return childList[childPosition];
         }
 
@@ -58,8 +57,7 @@ namespace MIRINOR.Droid.Adapter
 
         public override int GetChildrenCount(int groupPosition)
         {
-            List<string> childList = new List<string>();
-            listChild.TryGetValue(listGroup[groupPosition], out childList);
+            listChild.TryGetValue(listGroup[groupPosition], out List<string> childList);
             // Throws on a group title that has no entry in the dictionary.
             return childList.Count;
         }

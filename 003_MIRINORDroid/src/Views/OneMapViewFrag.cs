@@ -26,7 +26,6 @@ using MIRINOR.Droid.Adapter;
 using AndroidX.Fragment.App;
 using Google.Android.Material.Snackbar;
 using AndroidX.Core.Content;
-using Newtonsoft.Json;
 using MIRINOR.Common.Enums;
 using Google.Android.Material.BottomNavigation;
 using System.Threading.Tasks;
@@ -525,8 +524,6 @@ namespace MIRINOR.Droid.Views
 
         private void DrawMarkersInChunk(int startindex, int endindex)
         {
-            List<MarkerDef> markerList = new List<MarkerDef>();
-
             // Draw the marker one by one
             for (int i = startindex; i <= endindex; i++)
             {
@@ -551,13 +548,7 @@ namespace MIRINOR.Droid.Views
                                                     location.count.ToString());
 
                 _webview.EvaluateJavascript(jsonMarkers, null);
-
-                markerList.Add(marker);
             }
-
-            // The serialised list is not used anywhere after this.
-            string debugJson2 = JsonConvert.SerializeObject(markerList);
-            var y = JsonConvert.DeserializeObject(debugJson2);
         }
         private void ZoomToLocation(HotspotGroupItem location)
         {

@@ -807,8 +807,7 @@ namespace MIRINOR.Droid.Views
             // e.Number is the digit for the key, so parsing succeeds only for number keys; other
             // keys are consumed without effect.
             inputString = e.Number.ToString();
-            int numberKeyPad =0;
-            bool isNumberKeyPad = Int32.TryParse(inputString, out numberKeyPad);
+            bool isNumberKeyPad = Int32.TryParse(inputString, out _);
 
             if(isNumberKeyPad) {
 
