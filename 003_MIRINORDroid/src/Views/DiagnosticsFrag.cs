@@ -361,7 +361,7 @@ namespace MIRINOR.Droid.Views
 							if (formattedCurrSSID.Equals(formattedSSID))
 							{
 								d.network_type = r.Capabilities;
-								d.ch_bandwidth = GetChannelWidthString(r.ChannelWidth);
+								d.ch_bandwidth = scanBandwidth;
 							}
 						}
 					}
