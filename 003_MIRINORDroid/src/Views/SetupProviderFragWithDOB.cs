@@ -200,8 +200,8 @@ namespace MIRINOR.Droid.Views
 
             builder.SetView(dialog);    // set dialog box layout to AlertDialog.Builder class.
 
-            Button button3 = (Button)dialog.FindViewById(Resource.Id.btn_cancel);                      // btn_cancel button is created that belong the button of dialog_box layout.
-            Button button4 = (Button)dialog.FindViewById(Resource.Id.btn_set);                          // btn_set button is created that belong the button of dialog_box layout.
+            Button cancelButton = (Button)dialog.FindViewById(Resource.Id.btn_cancel);                      // btn_cancel button is created that belong the button of dialog_box layout.
+            Button setButton = (Button)dialog.FindViewById(Resource.Id.btn_set);                          // btn_set button is created that belong the button of dialog_box layout.
             Android.Widget.NumberPicker np = (NumberPicker)dialog.FindViewById(Resource.Id.number_picker);          // number_picker is the NumberPicker of the dialog layout.
 
             List<CountryCodeItem> CountryCodeList = CountryCodeManager.GetCountryCodes().countryCodeItems;
@@ -229,7 +229,7 @@ namespace MIRINOR.Droid.Views
 
             AlertDialog alert = builder.Show();                                     // show() function call AlertDialog.Build class.
 
-            button4.Click += delegate {
+            setButton.Click += delegate {
 
                 int value = np.Value;
                 string phoneCode = stringBetween(countriesArray[value]);
@@ -243,7 +243,7 @@ namespace MIRINOR.Droid.Views
                 selectedString = countriesArray[value];
                 alert.Dismiss();
             };
-            button3.Click += delegate {
+            cancelButton.Click += delegate {
 
                 alert.Dismiss();
             };

@@ -209,7 +209,7 @@ namespace MIRINOR.Droid.Views
 							// succeeds or Proceed is chosen.
 							alert.SetButton("Retry", (c, ev) =>
 							{
-								var t256 = new System.Threading.Thread(() =>
+								var retryThread = new System.Threading.Thread(() =>
 								{
 									Activity.RunOnUiThread(() =>
 									{
@@ -217,7 +217,7 @@ namespace MIRINOR.Droid.Views
 									});
 									UpdateProcess();
 								});
-								t256.Start();
+								retryThread.Start();
 							});
 							alert.SetButton2("Proceed", (c, ev) =>
 							{
