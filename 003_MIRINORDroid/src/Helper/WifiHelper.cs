@@ -611,11 +611,6 @@ namespace MIRINOR.Droid.Helper
 			eConfig.Password = password;
 
 			var certificates = GetCertificate(context);
-			if (certificates == null || certificates.Length == 0)
-			{
-				DebugLog.Log("- WifiHelper.setupPeap18: CA certificate unavailable");
-				return null;
-			}
 			if (certificates != null && certificates.Length > 0)
 			{
 				if (Build.VERSION.SdkInt >= BuildVersionCodes.N)
@@ -626,6 +621,11 @@ namespace MIRINOR.Droid.Helper
 				{
 					eConfig.CaCertificate = certificates[0];
 				}
+			}
+			else
+			{
+				DebugLog.Log("- WifiHelper.setupPeap18: CA certificate unavailable");
+				return null;
 			}
 			if (Build.VERSION.SdkInt >= BuildVersionCodes.M)
 			{
