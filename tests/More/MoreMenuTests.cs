@@ -199,8 +199,8 @@ namespace MIRINOR.Tests
         public void TermsAndPolicyFromTheMenuShowTheContentAndThePolicyLinksCallAndMail()
         {
             OpenMoreRow(4);
-            string page = string.Concat(((Android.Webkit.WebView)Device.FindView("webv")).Url.Substring("data:text/html; charset=utf-8;base64,".Length).Where(c => !char.IsWhiteSpace(c)));
-            Assert.Contains("<h3>Terms of Use</h3>", System.Text.Encoding.ASCII.GetString(Convert.FromBase64String(page.PadRight((page.Length + 3) / 4 * 4, '='))));
+            Assert.StartsWith("data:text/html; charset=utf-8;base64,", ((Android.Webkit.WebView)Device.FindView("webv")).Url);
+            Assert.Contains("<h3>Terms of Use</h3>", AppSession.LoadedPage("webv"));
             Device.Back();
 
             Device.Tap("setup_section_listview", 5);

@@ -50,10 +50,8 @@ namespace MIRINOR.Tests
             System.IO.File.WriteAllText(data, System.IO.File.ReadAllText(data).Replace("These terms apply", "Café terms apply"));
             using var session = new AppSession(contentDir: content.Dir);
             PassInfo();
-            string url = ((Android.Webkit.WebView)Device.FindView("terms_webview")).Url;
-            Assert.StartsWith("data:text/html; charset=utf-8;base64,", url);
-            string page = Regex.Replace(url.Substring(url.IndexOf(',') + 1), "\\s", "");
-            Assert.Contains("Café terms apply", System.Text.Encoding.UTF8.GetString(Convert.FromBase64String(page.PadRight((page.Length + 3) / 4 * 4, '='))));
+            Assert.StartsWith("data:text/html; charset=utf-8;base64,", ((Android.Webkit.WebView)Device.FindView("terms_webview")).Url);
+            Assert.Contains("Café terms apply", AppSession.LoadedPage("terms_webview"));
             Device.Tap("acceptbtn");
             Assert.Equal("Privacy Policy", Text("heading_txt"));
             Assert.False(PreferenceHelper.GetValueOrDefault("termsaccept", false));

@@ -70,6 +70,14 @@ namespace MIRINOR.Tests
 
         public string Dump() => Device.Dump();
 
+        /// <summary>The HTML the web view with this id was given by LoadData as a base64 data: URL.</summary>
+        public static string LoadedPage(string webViewId)
+        {
+            string url = ((Android.Webkit.WebView)Device.FindView(webViewId)).Url;
+            string page = System.Text.RegularExpressions.Regex.Replace(url.Substring(url.IndexOf(',') + 1), "\\s", "");
+            return System.Text.Encoding.UTF8.GetString(Convert.FromBase64String(page.PadRight((page.Length + 3) / 4 * 4, '=')));
+        }
+
         /// <summary>Goes through the first-run steps and skips registration, as a user who
         /// cancels it does; the app is then on MainView.</summary>
         public void CompleteSetupWithoutRegistration()
