@@ -32,6 +32,7 @@ namespace MIRINOR.Droid.Views
         private ProgressDialog progress;
 
         private NewsItem topnews;
+        private EventHandler topNewsClick;
 
         private int totalcount;
 
@@ -194,7 +195,10 @@ namespace MIRINOR.Droid.Views
 
 
 
-                    layout.Click += (object sender, EventArgs e) =>
+                    // Each resume shows the list again on the same view, so the handler of the
+                    // last one is taken off first; else one tap opens the detail once per resume.
+                    layout.Click -= topNewsClick;
+                    topNewsClick = (object sender, EventArgs e) =>
                     {
                         var transaction = this.Activity.SupportFragmentManager.BeginTransaction();
                         var newsDetailFrag = new NewsDetailFrag(topnews);
@@ -202,6 +206,7 @@ namespace MIRINOR.Droid.Views
                         transaction.AddToBackStack(null);
                         transaction.Commit();
                     };
+                    layout.Click += topNewsClick;
 
                     if (totalcount > 1)
                     {
