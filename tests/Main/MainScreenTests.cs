@@ -161,6 +161,21 @@ namespace MIRINOR.Tests
         }
 
         [Fact]
+        public void TheMapsCallsAndMarkerTapsKeepAPointOnADeviceWithADecimalComma()
+        {
+            Device.RunOnUiThreadAndWait(() => CultureInfo.CurrentCulture = new CultureInfo("de-DE"));
+            session.CompleteSetupWithoutRegistration();
+            string marker = Scripts().First(s => s.StartsWith("addMarker(1.3752, 103.8486, '"));
+            Assert.EndsWith("'103.8486,1.3752', 2)", marker);
+            Device.Js("ItemClicked", "103.8486,1.3752");
+            Assert.IsType<HotspotDetailFrag>(Current());
+            Assert.Equal(2, Texts("hotspot_lookup_operator").Count);
+            Device.Tap("backBtn");
+            SetLocation("1.30,103.83");
+            Assert.Equal("gotoLocation(1.3, 103.83)", Scripts().Last());
+        }
+
+        [Fact]
         public void NewsShowsTheTopItemTheListAndTheBadgeAndOpeningOneMarksItRead()
         {
             session.CompleteSetupWithoutRegistration();

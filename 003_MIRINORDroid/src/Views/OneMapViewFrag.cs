@@ -15,6 +15,7 @@ using MIRINOR.Droid.Helper;
 using Java.Interop;
 using System;
 using System.Collections.Generic;
+using System.Globalization;
 using System.Linq;
 using Android;
 using Android.Content.PM;
@@ -509,9 +510,7 @@ namespace MIRINOR.Droid.Views
         {
             if (locallowed)
             {
-                // String.Format uses the current culture. A culture with a decimal comma would
-                // produce JavaScript arguments that the page cannot parse.
-                String JavascriptCode = String.Format("gotoLocation({0}, {1})", lat, lon);
+                String JavascriptCode = String.Format(CultureInfo.InvariantCulture, "gotoLocation({0}, {1})", lat, lon);
                 _webview.EvaluateJavascript(JavascriptCode, null);
             }
 
@@ -539,8 +538,8 @@ namespace MIRINOR.Droid.Views
                 marker.tooltip = tooltip;
                 // The coordinate is written as "lon,lat". LoadSelectedHotspots reads the value
                 // that comes back from the page in the same order.
-                marker.coordinate = location.lon + "," + location.lat;
-                String jsonMarkers = string.Format("addMarker({0}, {1}, '{2}', '{3}', {4})",
+                marker.coordinate = location.lon.ToString(CultureInfo.InvariantCulture) + "," + location.lat.ToString(CultureInfo.InvariantCulture);
+                String jsonMarkers = string.Format(CultureInfo.InvariantCulture, "addMarker({0}, {1}, '{2}', '{3}', {4})",
                                                     marker.lat,
                                                     marker.lon,
                                                     marker.tooltip.Replace("'", "\\'"), //must replace '
@@ -559,14 +558,14 @@ namespace MIRINOR.Droid.Views
                 // a larger one gets 11. Any other case zooms to 18.
                 if (hotspots.Count <= 50)
                 {
-                    localcode = String.Format("zoomLocation({0}, {1}, '{2}')",
+                    localcode = String.Format(CultureInfo.InvariantCulture, "zoomLocation({0}, {1}, '{2}')",
                                      location.lat,
                                      location.lon,
                                      "15");
                 }
                 else
                 {
-                    localcode = String.Format("zoomLocation({0}, {1}, '{2}')",
+                    localcode = String.Format(CultureInfo.InvariantCulture, "zoomLocation({0}, {1}, '{2}')",
                                     location.lat,
                                     location.lon,
                                     "11");
@@ -574,7 +573,7 @@ namespace MIRINOR.Droid.Views
             }
             else
             {
-                localcode = String.Format("zoomLocation({0}, {1}, '{2}')",
+                localcode = String.Format(CultureInfo.InvariantCulture, "zoomLocation({0}, {1}, '{2}')",
                                    location.lat,
                                    location.lon,
                                    "18");
@@ -605,11 +604,10 @@ namespace MIRINOR.Droid.Views
                     Activity.RunOnUiThread(() =>
                     {
                         int index = coordinate.IndexOf(",");
-                        // decimal.Parse uses the current culture and throws on bad input. Because
-                        // this runs inside RunOnUiThread, the surrounding catch does not see that
-                        // exception.
-                        decimal lat = decimal.Parse(coordinate.Substring(0, index));
-                        List<HotspotGroupItem> list = HotspotManager.GetAdHocGroups(decimal.Parse(coordinate.Substring(index + 1)), lat);
+                        // decimal.Parse throws on bad input. Because this runs inside
+                        // RunOnUiThread, the surrounding catch does not see that exception.
+                        decimal lat = decimal.Parse(coordinate.Substring(0, index), CultureInfo.InvariantCulture);
+                        List<HotspotGroupItem> list = HotspotManager.GetAdHocGroups(decimal.Parse(coordinate.Substring(index + 1), CultureInfo.InvariantCulture), lat);
                         if (list.Count > 0)
                         {
                             // The detail screen reads its items from a static field, so that field
