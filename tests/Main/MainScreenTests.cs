@@ -74,6 +74,11 @@ namespace MIRINOR.Tests
             SetLocation("1.30,103.83");
             Assert.Equal("gotoLocation(1.3, 103.83)", Scripts().Last());
             Assert.True(Shown("btnCurrentLoc"));
+            // A later fix leaves the map where it is, but the button goes to the newest one.
+            SetLocation("1.35,103.85");
+            Assert.Equal("gotoLocation(1.3, 103.83)", Scripts().Last());
+            Device.Tap("btnCurrentLoc");
+            Assert.Equal("gotoLocation(1.35, 103.85)", Scripts().Last());
 
             Device.Set("connected", "none");
             Device.Tap("navigation_news");

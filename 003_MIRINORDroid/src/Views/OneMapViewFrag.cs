@@ -761,14 +761,13 @@ namespace MIRINOR.Droid.Views
                 else
                 {
                     showCurrentLocationBtn.Visibility = ViewStates.Visible;
-                    // Only the first changed fix moves the map. After lastloc is set, later fixes
-                    // only keep the button visible and no longer update LocationCache.
-                    if (lastloc == null)
+                    // Every changed fix updates LocationCache, but only the first one moves the map.
+                    if (LocationCache.last_lat != loc.Latitude || LocationCache.last_lng != loc.Longitude)
                     {
-                        if (LocationCache.last_lat != loc.Latitude || LocationCache.last_lng != loc.Longitude)
+                        LocationCache.last_lat = loc.Latitude;
+                        LocationCache.last_lng = loc.Longitude;
+                        if (lastloc == null)
                         {
-                            LocationCache.last_lat = loc.Latitude;
-                            LocationCache.last_lng = loc.Longitude;
                             GotoLocation(LocationCache.last_lat, LocationCache.last_lng);
                             lastloc = loc;
                         }
